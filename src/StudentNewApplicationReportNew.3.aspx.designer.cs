@@ -7,81 +7,8 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScope()]
     public partial class studentmod_studentnewapplicationreportnew_aspx : global::StudentNewApplicationReportNew, global::System.Web.IHttpHandler {
         
-        private global::AjaxControlToolkit.TabPanel tabpanel1;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbtaany;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbtaanN;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbexy;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbexN;
-        
-        private global::System.Web.UI.WebControls.TextBox txtExservRank;
-        
-        private global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender85;
-        
-        private global::System.Web.UI.WebControls.TextBox txtExservPlace;
-        
-        private global::System.Web.UI.WebControls.TextBox txtExservNum;
-        
-        private global::System.Web.UI.WebControls.RadioButton RadioButton1;
-        
-        private global::System.Web.UI.WebControls.RadioButton RadioButton2;
-        
-        private global::System.Web.UI.WebControls.DropDownList ddldiferentltyable;
-        
-        private global::System.Web.UI.WebControls.TextBox txt_otherdifferentlyable;
-        
-        private global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender74;
-        
-        private global::System.Web.UI.WebControls.RadioButton RadioButton3;
-        
-        private global::System.Web.UI.WebControls.RadioButton RadioButton4;
-        
-        private global::System.Web.UI.WebControls.RadioButton RadioButton5;
-        
-        private global::System.Web.UI.WebControls.RadioButton RadioButton6;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbdistinctionsportsYes;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbdistinctionsportsNo;
-        
-        private global::System.Web.UI.WebControls.DropDownList ddldistinctionsports;
-        
-        private global::System.Web.UI.WebControls.TextBox txt_sports;
-        
-        private global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender75;
-        
-        private global::System.Web.UI.WebControls.TextBox txt_specify;
-        
-        private global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender76;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbextraactivitesYes;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdbextraactivitesNo;
-        
-        private global::System.Web.UI.WebControls.DropDownList DropDownList4;
-        
-        private global::System.Web.UI.WebControls.TextBox txt_extraactivites;
-        
-        private global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender78;
-        
-        private global::System.Web.UI.WebControls.TextBox txt_specifyNcc;
-        
-        private global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender79;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdb_bloodyes;
-        
-        private global::System.Web.UI.WebControls.RadioButton rdb_bloodno;
-        
-        private global::System.Web.UI.WebControls.RadioButtonList rblMissionChild;
-        
-        private global::System.Web.UI.WebControls.RadioButtonList rblReservCast;
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.TabPanel __BuildControltabpanel1() {
             global::AjaxControlToolkit.TabPanel @__ctrl;

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 namespace ASP {
-    [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public partial class studentmod_studentnewapplicationreportnew_aspx : global::StudentNewApplicationReportNew, System.Web.IHttpHandler {
         
         /// <summary>

@@ -9,7 +9,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class studentmod_studentnewapplicationreportnew_aspx : global::StudentNewApplicationReportNew, System.Web.IHttpHandler {
         
         /// <summary>

@@ -8,384 +8,6 @@ namespace ASP {
     
     public partial class studentmod_studentnewapplicationreportnew_aspx {
         
-        /// <summary>
-        /// lnkPrint control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.LinkButton lnkPrint;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender7 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender7;
-        
-        /// <summary>
-        /// ddlmonth control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddlmonth;
-        
-        /// <summary>
-        /// ddlyear control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddlyear;
-        
-        /// <summary>
-        /// studimg control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Image studimg;
-        
-        /// <summary>
-        /// studphoto control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.FileUpload studphoto;
-        
-        /// <summary>
-        /// upload control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Button upload;
-        
-        /// <summary>
-        /// edut control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl edut;
-        
-        /// <summary>
-        /// tbledut control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.HtmlControls.HtmlTable tbledut;
-        
-        /// <summary>
-        /// lblmark control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblmark;
-        
-        /// <summary>
-        /// lblgrade control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lblgrade;
-        
-        /// <summary>
-        /// txtmark control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtmark;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender66 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender66;
-        
-        /// <summary>
-        /// txtgrade control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtgrade;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender77 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender77;
-        
-        /// <summary>
-        /// txtpassyr control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtpassyr;
-        
-        /// <summary>
-        /// ddlpg control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddlpg;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender8 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender8;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender9 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender9;
-        
-        /// <summary>
-        /// RequiredFieldValidator44 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator44;
-        
-        /// <summary>
-        /// RequiredFieldValidator45 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator45;
-        
-        /// <summary>
-        /// RequiredFieldValidator47 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator47;
-        
-        /// <summary>
-        /// txtuniname control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtuniname;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender15 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender15;
-        
-        /// <summary>
-        /// lbltan control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbltan;
-        
-        /// <summary>
-        /// txttanmark control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txttanmark;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender14 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender14;
-        
-        /// <summary>
-        /// lbl_cource control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbl_cource;
-        
-        /// <summary>
-        /// txtcourse control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtcourse;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender1 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1;
-        
-        /// <summary>
-        /// ddlugcourse control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddlugcourse;
-        
-        /// <summary>
-        /// txtugcourse control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtugcourse;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender10 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender10;
-        
-        /// <summary>
-        /// lbl_totalpercentage control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Label lbl_totalpercentage;
-        
-        /// <summary>
-        /// txtugper control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtugper;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender12 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender12;
-        
-        /// <summary>
-        /// txtugmaj control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox txtugmaj;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender11 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender11;
-        
-        /// <summary>
-        /// ddlugmnth control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.DropDownList ddlugmnth;
-        
-        /// <summary>
-        /// TextBox1 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.TextBox TextBox1;
-        
-        /// <summary>
-        /// FilteredTextBoxExtender13 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender13;
-        
-        /// <summary>
-        /// PopupControlPanel1 control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        protected global::System.Web.UI.WebControls.Panel PopupControlPanel1;
-        
         private FilteredTextBoxExtender BuildFilteredTextBoxExtender7() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender7 = extender;
@@ -458,28 +80,28 @@ namespace ASP {
             return button;
         }
         
-        private HtmlGenericControl BuildEdut() {
+        private HtmlGenericControl __BuildControledut() {
             HtmlGenericControl fieldset = new HtmlGenericControl("fieldset");
             edut = fieldset;
             fieldset.ID = "edut";
             fieldset.Visible = false;
             fieldset.Attributes["style"] = "height: 125px; width: 850px;";
             fieldset.Controls.Add(new LiteralControl("\r\n                                    <center>\r\n                                        <span style=\"color: Blue; font-size: larger; font-weight: bold;\">Education Details</span></center>\r\n                                    "));
-            fieldset.Controls.Add(BuildTbledut());
+            fieldset.Controls.Add(__BuildControltbledut());
             fieldset.Controls.Add(new LiteralControl("\r\n                                    <table>\r\n                                        <tr>\r\n                                            <td>\r\n                                                "));
-            fieldset.Controls.Add(BuildLblmark());
+            fieldset.Controls.Add(__BuildControllblmark());
             fieldset.Controls.Add(new LiteralControl("\r\n                                                "));
-            fieldset.Controls.Add(BuildLblgrade());
+            fieldset.Controls.Add(__BuildControllblgrade());
             fieldset.Controls.Add(new LiteralControl("\r\n                                            </td>\r\n                                            <td>\r\n                                                "));
-            fieldset.Controls.Add(BuildTxtmark());
+            fieldset.Controls.Add(__BuildControltxtmark());
             fieldset.Controls.Add(new LiteralControl("\r\n                                                "));
-            fieldset.Controls.Add(BuildFilteredTextBoxExtender66());
+            fieldset.Controls.Add(__BuildControlFilteredTextBoxExtender66());
             fieldset.Controls.Add(new LiteralControl("\r\n                                                "));
-            fieldset.Controls.Add(BuildTxtgrade());
+            fieldset.Controls.Add(__BuildControltxtgrade());
             fieldset.Controls.Add(new LiteralControl("\r\n                                                "));
-            fieldset.Controls.Add(BuildFilteredTextBoxExtender77());
+            fieldset.Controls.Add(__BuildControlFilteredTextBoxExtender77());
             fieldset.Controls.Add(CreateResourceBasedLiteralControl(5787, 494, true));
-            fieldset.Controls.Add(BuildTxtpassyr());
+            fieldset.Controls.Add(__BuildControltxtpassyr());
             fieldset.Controls.Add(new LiteralControl("\r\n                                                \r\n                                                \r\n                                                "));
             fieldset.Controls.Add(BuildFilteredTextBoxExtender7());
             fieldset.Controls.Add(new LiteralControl("\r\n                                                "));
@@ -496,7 +118,7 @@ namespace ASP {
             return fieldset;
         }
         
-        private DropDownList BuildDdlpg() {
+        private DropDownList __BuildControlddlpg() {
             DropDownList list = new DropDownList();
             ddlpg = list;
             list.ID = "ddlpg";
@@ -506,7 +128,7 @@ namespace ASP {
             return list;
         }
         
-        private TextBox BuildTxtuniname() {
+        private TextBox __BuildControltxtuniname() {
             TextBox textBox = new TextBox();
             txtuniname = textBox;
             textBox.ID = "txtuniname";
@@ -517,7 +139,7 @@ namespace ASP {
             return textBox;
         }
         
-        private FilteredTextBoxExtender BuildFilteredTextBoxExtender15() {
+        private FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender15() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender15 = extender;
             extender.ID = "FilteredTextBoxExtender15";
@@ -527,7 +149,7 @@ namespace ASP {
             return extender;
         }
         
-        private Label BuildLbltan() {
+        private Label __BuildControllbltan() {
             Label label = new Label();
             lbltan = label;
             label.ID = "lbltan";
@@ -536,7 +158,7 @@ namespace ASP {
             return label;
         }
         
-        private TextBox BuildTxttanmark() {
+        private TextBox __BuildControltxttanmark() {
             TextBox textBox = new TextBox();
             txttanmark = textBox;
             textBox.ID = "txttanmark";
@@ -550,7 +172,7 @@ namespace ASP {
             return textBox;
         }
         
-        private FilteredTextBoxExtender BuildFilteredTextBoxExtender14() {
+        private FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender14() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender14 = extender;
             extender.ID = "FilteredTextBoxExtender14";
@@ -560,7 +182,7 @@ namespace ASP {
             return extender;
         }
         
-        private Label BuildLbl_cource() {
+        private Label __BuildControllbl_cource() {
             Label label = new Label();
             lbl_cource = label;
             label.ID = "lbl_cource";
@@ -568,7 +190,7 @@ namespace ASP {
             return label;
         }
         
-        private DropDownList BuildDdlugcourse() {
+        private DropDownList __BuildControlddlugcourse() {
             DropDownList list = new DropDownList();
             ddlugcourse = list;
             list.ID = "ddlugcourse";
@@ -578,7 +200,7 @@ namespace ASP {
             return list;
         }
         
-        private TextBox BuildTxtugcourse() {
+        private TextBox __BuildControltxtugcourse() {
             TextBox textBox = new TextBox();
             txtugcourse = textBox;
             textBox.ID = "txtugcourse";
@@ -589,7 +211,7 @@ namespace ASP {
             return textBox;
         }
         
-        private FilteredTextBoxExtender BuildFilteredTextBoxExtender10() {
+        private FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender10() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender10 = extender;
             extender.ID = "FilteredTextBoxExtender10";
@@ -599,7 +221,7 @@ namespace ASP {
             return extender;
         }
         
-        private Label BuildLbl_totalpercentage() {
+        private Label __BuildControllbl_totalpercentage() {
             Label label = new Label();
             lbl_totalpercentage = label;
             label.ID = "lbl_totalpercentage";
@@ -607,7 +229,7 @@ namespace ASP {
             return label;
         }
         
-        private TextBox BuildTxtugper() {
+        private TextBox __BuildControltxtugper() {
             TextBox textBox = new TextBox();
             txtugper = textBox;
             textBox.ID = "txtugper";
@@ -619,7 +241,7 @@ namespace ASP {
             return textBox;
         }
         
-        private FilteredTextBoxExtender BuildFilteredTextBoxExtender12() {
+        private FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender12() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender12 = extender;
             extender.ID = "FilteredTextBoxExtender12";
@@ -629,7 +251,7 @@ namespace ASP {
             return extender;
         }
         
-        private TextBox BuildTxtugmaj() {
+        private TextBox __BuildControltxtugmaj() {
             TextBox textBox = new TextBox();
             txtugmaj = textBox;
             textBox.ID = "txtugmaj";
@@ -640,7 +262,7 @@ namespace ASP {
             return textBox;
         }
         
-        private FilteredTextBoxExtender BuildFilteredTextBoxExtender11() {
+        private FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender11() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender11 = extender;
             extender.ID = "FilteredTextBoxExtender11";
@@ -650,7 +272,7 @@ namespace ASP {
             return extender;
         }
         
-        private TextBox BuildTextBox1() {
+        private TextBox __BuildControlTextBox1() {
             TextBox textBox = new TextBox();
             TextBox1 = textBox;
             textBox.ID = "TextBox1";
@@ -664,7 +286,7 @@ namespace ASP {
             return textBox;
         }
         
-        private FilteredTextBoxExtender BuildFilteredTextBoxExtender13() {
+        private FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender13() {
             FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
             FilteredTextBoxExtender13 = extender;
             extender.ID = "FilteredTextBoxExtender13";
@@ -689,7 +311,7 @@ namespace ASP {
             items.Add(new ListItem("DEC", "12"));
         }
         
-        private DropDownList BuildDdlugmnth() {
+        private DropDownList __BuildControlddlugmnth() {
             DropDownList list = new DropDownList();
             ddlugmnth = list;
             list.ID = "ddlugmnth";

@@ -3,7 +3,6 @@
 namespace ASP {
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScope()]
     public partial class studentmod_studentnewapplicationreportnew_aspx {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -9,7 +9,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class studentmod_studentnewapplicationreportnew_aspx : global::StudentNewApplicationReportNew, global::System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Web;
+using Xunit;
+
+// Starts the built site the way start.sh does, on a copy of it with its own database, and
+// drives the page over HTTP as a browser does.
+public sealed class Site : IDisposable {
+    public static readonly string Repo = FindRepo();
+    public readonly string Root = Path.Combine(Path.GetTempPath(), "snar-" + Guid.NewGuid().ToString("N"));
+    public readonly int Port = FreePort();
+    private readonly Process host;
+
+    public Site() {
+        foreach (string dir in new[] { "bin", "studentmod", "Usercontrols", "images", "App_Data" }) Copy(Path.Combine(Repo, dir), Path.Combine(Root, dir));
+        File.Copy(Path.Combine(Repo, "web.config"), Path.Combine(Root, "web.config"));
+        ProcessStartInfo start = new ProcessStartInfo("setsid", "bash " + Path.Combine(Repo, "start.sh")) { UseShellExecute = false, RedirectStandardOutput = true };
+        start.EnvironmentVariables["SITE_ROOT"] = Root;
+        start.EnvironmentVariables["PORT"] = Port.ToString();
+        host = Process.Start(start);
+        for (int i = 0; ; i++) {
+            try {
+                if (new Browser(this).Open().Html.Contains("ddlcollege")) break;
+            } catch (Exception) when (i < 240) {
+            }
+            Thread.Sleep(500);
+        }
+    }
+
+    public string Url { get { return "http://127.0.0.1:" + Port + "/studentmod/StudentNewApplicationReportNew.aspx"; } }
+
+    public void Dispose() {
+        Process.Start("bash", "-c \"kill -TERM -" + host.Id + "\"").WaitForExit();
+        host.WaitForExit(10000);
+    }
+
+    private static void Copy(string from, string to) {
+        if (!Directory.Exists(from)) return;
+        Directory.CreateDirectory(to);
+        foreach (string f in Directory.GetFiles(from)) if (!f.EndsWith(".db")) File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
+        foreach (string d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
+    }
+
+    private static int FreePort() {
+        TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+        l.Start();
+        int port = ((IPEndPoint)l.LocalEndpoint).Port % 20000 + 20000;
+        l.Stop();
+        return port;
+    }
+
+    private static string FindRepo() {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        while (!File.Exists(Path.Combine(dir, "start.sh"))) dir = Path.GetDirectoryName(dir);
+        return dir;
+    }
+}
+
+[CollectionDefinition("site")]
+public class SiteCollection : ICollectionFixture<Site> { }
+
+// One browser session: the last page it received and the form values it would post back.
+public sealed class Browser {
+    private readonly Site site;
+    private readonly HttpClient client;
+    public string Html = "";
+    public HttpResponseMessage Response;
+    public byte[] Body;
+    public readonly Dictionary<string, string> Form = new Dictionary<string, string>();
+
+    public Browser(Site site) {
+        this.site = site;
+        client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true }) { Timeout = TimeSpan.FromSeconds(120) };
+    }
+
+    public Browser Open() { return Read(client.GetAsync(site.Url).Result); }
+
+    // The form name of the control whose id ends the name, e.g. "txt_dob".
+    public string Name(string id) {
+        MatchCollection m = Regex.Matches(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"");
+        Assert.True(m.Count > 0, "no control " + id);
+        return HttpUtility.HtmlDecode(m[0].Groups[1].Value);
+    }
+
+    public bool Has(string id) { return Regex.IsMatch(Html, "id=\"[^\"]*_" + Regex.Escape(id) + "\""); }
+
+    public Browser Set(string id, string value) { Form[Name(id)] = value; return this; }
+
+    public Browser Tick(string id, bool on) {
+        if (on) Form[Name(id)] = "on"; else Form.Remove(Name(id));
+        return this;
+    }
+
+    // Ticks or clears item i of a check box list.
+    public Browser TickItem(string id, int i, bool on) { return Tick(id + "$" + i, on); }
+
+    public Browser Choose(string radioGroupId, string value) { Form[Name(radioGroupId)] = value; return this; }
+
+    // Raises the postback of a control with AutoPostBack (its __EVENTTARGET).
+    public Browser PostBack(string id, string argument = "") {
+        Dictionary<string, string> f = new Dictionary<string, string>(Form);
+        f["__EVENTTARGET"] = Name(id);
+        f["__EVENTARGUMENT"] = argument;
+        return Send(f, null);
+    }
+
+    // Clicks a submit button (or an image button), with optional files to upload.
+    public Browser Click(string id, Dictionary<string, Tuple<string, byte[]>> files = null) {
+        Dictionary<string, string> f = new Dictionary<string, string>(Form);
+        f["__EVENTTARGET"] = "";
+        f["__EVENTARGUMENT"] = "";
+        string name = Name(id);
+        if (Regex.IsMatch(Html, "type=\"image\"[^>]*name=\"" + Regex.Escape(name.Replace("$", "&#36;")) + "\"|name=\"" + Regex.Escape(name) + "\"[^>]*type=\"image\"")) {
+            f[name + ".x"] = "5";
+            f[name + ".y"] = "5";
+        } else {
+            f[name] = Regex.Match(Html, "name=\"" + Regex.Escape(name) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
+        }
+        return Send(f, files);
+    }
+
+    // The link buttons post back through __doPostBack with their own name.
+    public Browser Link(string id) { return PostBack(id); }
+
+    private Browser Send(Dictionary<string, string> f, Dictionary<string, Tuple<string, byte[]>> files) {
+        HttpContent content;
+        if (files == null) {
+            content = new FormUrlEncodedContent(f);
+        } else {
+            MultipartFormDataContent m = new MultipartFormDataContent();
+            foreach (KeyValuePair<string, string> p in f) m.Add(new StringContent(p.Value), p.Key);
+            foreach (KeyValuePair<string, Tuple<string, byte[]>> p in files) m.Add(new ByteArrayContent(p.Value.Item2), Name(p.Key), p.Value.Item1);
+            content = m;
+        }
+        return Read(client.PostAsync(site.Url, content).Result);
+    }
+
+    public Browser Read(HttpResponseMessage r) {
+        Response = r;
+        Body = r.Content.ReadAsByteArrayAsync().Result;
+        Assert.True(r.StatusCode == HttpStatusCode.OK, "HTTP " + (int)r.StatusCode + ": " + System.Text.Encoding.UTF8.GetString(Body));
+        if (r.Content.Headers.ContentType != null && r.Content.Headers.ContentType.MediaType == "text/html") {
+            Html = System.Text.Encoding.UTF8.GetString(Body);
+            Assert.DoesNotContain("Server Error", Html);
+            ParseForm();
+        }
+        return this;
+    }
+
+    private void ParseForm() {
+        Form.Clear();
+        foreach (Match m in Regex.Matches(Html, "<input[^>]*>")) {
+            string tag = m.Value, type = Attr(tag, "type") ?? "text", name = Attr(tag, "name");
+            if (name == null || type == "submit" || type == "button" || type == "image" || type == "file") continue;
+            if ((type == "checkbox" || type == "radio") && !tag.Contains("checked")) continue;
+            if (tag.Contains("disabled=\"disabled\"")) continue;
+            Form[name] = Attr(tag, "value") ?? (type == "checkbox" ? "on" : "");
+        }
+        foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline)) {
+            if (m.Value.Substring(0, m.Value.IndexOf('>')).Contains("disabled=\"disabled\"")) continue;
+            MatchCollection options = Regex.Matches(m.Groups[2].Value, "<option([^>]*)>");
+            Match chosen = options.Cast<Match>().FirstOrDefault(o => o.Value.Contains("selected")) ?? options.Cast<Match>().FirstOrDefault();
+            if (chosen != null) Form[HttpUtility.HtmlDecode(m.Groups[1].Value)] = Attr(chosen.Value, "value");
+        }
+        foreach (Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline)) {
+            Form[HttpUtility.HtmlDecode(m.Groups[1].Value)] = HttpUtility.HtmlDecode(m.Groups[2].Value.TrimStart('\r', '\n'));
+        }
+    }
+
+    private static string Attr(string tag, string name) {
+        Match m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
+        return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+    }
+
+    // The rendered element with the id (ending), or "" when it is not on the page.
+    public string Element(string id) {
+        Match m = Regex.Match(Html, "<(\\w+)[^>]*id=\"[^\"]*_" + Regex.Escape(id) + "\"[^>]*>");
+        if (!m.Success) return "";
+        string tag = m.Groups[1].Value;
+        if (tag == "input" || tag == "img") return m.Value;
+        int depth = 0, i = m.Index;
+        Regex r = new Regex("<(/?)" + tag + "\\b[^>]*>");
+        for (Match t = r.Match(Html, i); t.Success; t = t.NextMatch()) {
+            depth += t.Groups[1].Value == "/" ? -1 : 1;
+            if (depth == 0) return Html.Substring(i, t.Index + t.Length - i);
+        }
+        return Html.Substring(i);
+    }
+
+    public string Value(string id) { return Form.TryGetValue(Name(id), out string v) ? v : null; }
+
+    public string Text(string id) { return HttpUtility.HtmlDecode(Regex.Replace(Element(id), "<[^>]*>", "")).Trim(); }
+
+    // The options of a drop-down list, as value and text.
+    public List<KeyValuePair<string, string>> Options(string id) {
+        return Regex.Matches(Element(id), "<option[^>]*value=\"([^\"]*)\"[^>]*>([^<]*)</option>").Cast<Match>()
+            .Select(o => new KeyValuePair<string, string>(HttpUtility.HtmlDecode(o.Groups[1].Value), HttpUtility.HtmlDecode(o.Groups[2].Value))).ToList();
+    }
+
+    public string OptionValue(string id, string text) { return Options(id).First(o => o.Value == text).Key; }
+
+    // The labels of a check box list, in order, and whether each is ticked.
+    public List<KeyValuePair<string, bool>> Items(string id) {
+        return Regex.Matches(Element(id), "<input([^>]*)/?>\\s*<label[^>]*>([^<]*)</label>").Cast<Match>()
+            .Select(o => new KeyValuePair<string, bool>(HttpUtility.HtmlDecode(o.Groups[2].Value), o.Groups[1].Value.Contains("checked"))).ToList();
+    }
+
+    // The rows of a rendered spread or grid: cell texts per row, header row first.
+    public List<List<string>> Rows(string id) {
+        return Regex.Matches(Element(id), "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>()
+            .Select(r => Regex.Matches(r.Groups[1].Value, "<t[hd][^>]*>(.*?)</t[hd]>", RegexOptions.Singleline).Cast<Match>()
+                .Select(c => HttpUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]*>", "")).Trim()).ToList()).ToList();
+    }
+
+    public string Json(string method, string body) {
+        HttpResponseMessage r = client.PostAsync(site.Url + "/" + method, new StringContent(body, System.Text.Encoding.UTF8, "application/json")).Result;
+        return r.Content.ReadAsStringAsync().Result;
+    }
+}
