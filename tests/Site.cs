@@ -95,7 +95,9 @@ public sealed class Browser {
     public Browser Set(string id, string value) { Form[Name(id)] = value; return this; }
 
     public Browser Tick(string id, bool on) {
-        if (on) Form[Name(id)] = "on"; else Form.Remove(Name(id));
+        string name = Name(id);
+        Match input = Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(name) + "\"[^>]*>");
+        if (on) Form[name] = Attr(input.Value, "value") ?? "on"; else Form.Remove(name);
         return this;
     }
 

@@ -100,6 +100,8 @@ if (!window.Act || !window.Act.filter) window.Act = (function (act) {
     act.popup = function (targetId, popupId) {
         var target = $(targetId), pop = $(popupId);
         if (!target || !pop) return;
+        act.popups = act.popups || {};
+        act.popups[popupId] = targetId;
         function show() {
             if (act.openPopup && act.openPopup !== popupId && $(act.openPopup)) $(act.openPopup).style.display = "none";
             act.openPopup = popupId;
@@ -110,11 +112,16 @@ if (!window.Act || !window.Act.filter) window.Act = (function (act) {
         pop.style.display = "none";
         on(target, "focus", show);
         on(target, "click", show);
-        on(pop, "mousedown", function (e) { e.stopPropagation(); });
         on(pop, "keydown", function (e) { if (e.key === "Escape") { pop.style.display = "none"; act.openPopup = null; target.focus(); } });
-        on(document, "mousedown", function (e) {
-            if (e.target !== target && act.openPopup === popupId) { pop.style.display = "none"; act.openPopup = null; }
-        });
+        if (!act.watchingPopups) {
+            act.watchingPopups = true;
+            on(document, "mousedown", function (e) {
+                var open = $(act.openPopup);
+                if (!open || open.contains(e.target) || e.target === $(act.popups[act.openPopup])) return;
+                open.style.display = "none";
+                act.openPopup = null;
+            });
+        }
         if (act.openPopup === popupId) show();
     };
 
