@@ -10,9 +10,10 @@ namespace ASP {
     /// The class infrastructure that the other slices lack (FrameworkInitialize, the control
     /// tree, the Content2 builder, GetTypeHashCode, ProcessRequest) and the builders that the
     /// other slices call but do not hold. Markup that those builders need is plain literal text;
-    /// they add no new slices of the string resource.
+    /// they add no new slices of the string resource. The page keeps session state, as a page
+    /// does by default.
     /// </summary>
-    public partial class studentmod_studentnewapplicationreportnew_aspx : global::StudentNewApplicationReportNew, System.Web.IHttpHandler {
+    public partial class studentmod_studentnewapplicationreportnew_aspx : global::StudentNewApplicationReportNew, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private AjaxControlToolkit.CalendarExtender @__BuildControlCalendarExtender2() {
@@ -80,6 +81,23 @@ namespace ASP {
             @__ctrl.Text = "Go";
             @__ctrl.CssClass = "textbox btn1 textbox1";
             @__ctrl.Click += new System.EventHandler(this.btn_go_Click);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Opens an empty application in the form of the chosen format.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button @__BuildControlbtn_addnew() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_addnew = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this.Page)));
+            @__ctrl.ID = "btn_addnew";
+            @__ctrl.Text = "Add New";
+            @__ctrl.CssClass = "textbox btn1 textbox1";
+            @__ctrl.Click += new System.EventHandler(this.btn_addnew_Click);
             return @__ctrl;
         }
         
@@ -882,9 +900,10 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.@__BuildControltxt_todate());
             @__parser.AddParsedSubObject(this.@__BuildControlCalendarExtender3());
             @__parser.AddParsedSubObject(this.@__BuildControlbtn_go());
-            // Controls[45] to [51] are cells of the filter table whose content is not known.
+            @__parser.AddParsedSubObject(this.@__BuildControlbtn_addnew());
+            // Controls[46] to [51] are cells of the filter table whose content is not known.
             // They stay empty so that every later index of __RenderContent2 holds.
-            for (int @__i = 45; (@__i <= 51); @__i = (@__i + 1)) {
+            for (int @__i = 46; (@__i <= 51); @__i = (@__i + 1)) {
                 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(""));
             }
             @__parser.AddParsedSubObject(this.@__BuildControlpheaderfilter0());

@@ -42,11 +42,13 @@ public static class DAccess {
         using (SqliteConnection con = Open())
         using (SqliteCommand cmd = Command(con, sql, args))
         using (SqliteDataReader r = cmd.ExecuteReader()) {
+            // Columns are text (files stay bytes), so that grids show them and bind them.
             DataTable t = new DataTable();
-            for (int i = 0; i < r.FieldCount; i++) t.Columns.Add(r.GetName(i), typeof(object));
+            for (int i = 0; i < r.FieldCount; i++) t.Columns.Add(r.GetName(i), r.GetFieldType(i) == typeof(byte[]) ? typeof(byte[]) : typeof(string));
             while (r.Read()) {
                 object[] row = new object[r.FieldCount];
                 r.GetValues(row);
+                for (int i = 0; i < row.Length; i++) if (row[i] != DBNull.Value && !(row[i] is byte[])) row[i] = Convert.ToString(row[i], System.Globalization.CultureInfo.InvariantCulture);
                 t.Rows.Add(row);
             }
             return t;

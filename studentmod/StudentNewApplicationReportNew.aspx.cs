@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
 using System.Data;
 using System.Linq;
 using System.Web;
@@ -8,6 +11,8 @@ using System.Web.Script.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using FarPoint.Web.Spread;
+using DocumentFormat.OpenXml.Packaging;
+using Xl = DocumentFormat.OpenXml.Spreadsheet;
 
 /// <summary>
 /// The code-behind of the Student New Application Report page: the handlers that the generated
@@ -30,6 +35,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         FillChecks(cbl_comm, cb_comm, txt_comm, Values("community"), lbl_comm.Text);
         BindStream();
         txt_fromdate.Text = txt_todate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+        FillFormat1Lists();
+        Defaults = Format1Core.Select(c => c[1]).Concat(Format1Fields).ToDictionary(id => id, id => Read(FieldControl(id)));
     }
 
     private static DataTable Values(string criteria) {
@@ -196,19 +203,674 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         lbl_errormsg.Visible = false;
     }
 
+    // Suggestions for the search boxes: up to count stored values that start with what was typed.
     [WebMethod, ScriptMethod]
     public static string[] Getname(string prefixText, int count) {
-        return new string[0];
+        return Suggest("stud_name", prefixText, count);
     }
 
     [WebMethod, ScriptMethod]
     public static string[] getappfrom(string prefixText, int count) {
-        return new string[0];
+        return Suggest("app_no", prefixText, count);
     }
 
     [WebMethod, ScriptMethod]
     public static string[] getmob(string prefixText, int count) {
-        return new string[0];
+        return Suggest("mobile", prefixText, count);
+    }
+
+    private static string[] Suggest(string column, string prefix, int count) {
+        DataTable t = DAccess.Select("SELECT DISTINCT " + column + " FROM applicant WHERE " + column + " LIKE @p0 || '%' ORDER BY " + column + " LIMIT @p1", prefix ?? "", count);
+        return t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+    }
+
+    // The report's columns: the caption offered in cblcolumnorder0 and the value it shows.
+    private static readonly string[][] ReportColumns = {
+        new[] { "Application No", "a.app_no" }, new[] { "Application Date", "a.app_date" }, new[] { "Student Name", "a.stud_name" },
+        new[] { "Gender", "a.sex" }, new[] { "Date of Birth", "a.dob" }, new[] { "Mobile No", "a.mobile" },
+        new[] { "Father Name", "a.parent_name" }, new[] { "Mother Name", "a.mother_name" }, new[] { "College", "ci.collname" },
+        new[] { "Degree", "c.course_name" }, new[] { "Branch", "d.dept_name" }, new[] { "Batch", "a.batch_year" },
+        new[] { "Semester", "a.semester" }, new[] { "Religion", "a.religion" }, new[] { "Community", "a.community" },
+        new[] { "Seat Type", "a.seat_type" } };
+
+    // The columns in the order they were ticked; all of them when none is.
+    private List<string> ColumnOrder {
+        get { return (List<string>)ViewState["ColumnOrder"] ?? new List<string>(); }
+        set { ViewState["ColumnOrder"] = value; }
+    }
+
+    protected void btn_go_Click(object sender, EventArgs e) {
+        HideReport();
+        List<object> args = new List<object> { ddlAppFormat.SelectedValue, ddlcollege.SelectedValue, ddl_batch.SelectedValue };
+        string where = "a.format = @p0 AND a.college_code = @p1 AND a.batch_year = @p2";
+        foreach (CheckBoxList list in new[] { cbl_stream, cbl_graduation, cbl_degree, cbl_branch, cbl_sem, cbl_religion, cbl_comm }) {
+            if (Ticked(list).Count == 0) {
+                ShowError("Please select " + Caption(list));
+                return;
+            }
+        }
+        where += " AND c.stream IN (" + DAccess.In(Ticked(cbl_stream), args) + ") AND c.edu_level IN (" + DAccess.In(Ticked(cbl_graduation), args)
+            + ") AND c.course_id IN (" + DAccess.In(Ticked(cbl_degree), args) + ") AND a.degree_code IN (" + DAccess.In(Ticked(cbl_branch), args)
+            + ") AND a.semester IN (" + DAccess.In(Ticked(cbl_sem), args) + ") AND a.religion IN (" + DAccess.In(Ticked(cbl_religion), args)
+            + ") AND a.community IN (" + DAccess.In(Ticked(cbl_comm), args) + ")";
+        if (cbl_datewise.Checked) {
+            DateTime from, to;
+            if (!ParseDate(txt_fromdate.Text, out from) || !ParseDate(txt_todate.Text, out to)) {
+                ShowError("Please enter the dates as dd/MM/yyyy");
+                return;
+            }
+            if (from > to) {
+                ShowError("From date should not be greater than To date");
+                return;
+            }
+            where += " AND a.app_date BETWEEN @p" + args.Count + " AND @p" + (args.Count + 1);
+            args.Add(from.ToString("yyyy-MM-dd"));
+            args.Add(to.ToString("yyyy-MM-dd"));
+        }
+        ShowReport(where, args);
+    }
+
+    private string Caption(CheckBoxList list) {
+        return ((Label)FieldControl(list.ID == "cbl_sem" ? "lbl_org_sem" : list.ID.Replace("cbl_", "lbl_").Replace("stream", "Stream"))).Text;
+    }
+
+    private static bool ParseDate(string text, out DateTime date) {
+        return DateTime.TryParseExact((text ?? "").Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+    }
+
+    private void ShowError(string message) {
+        lbl_errormsg.Text = message;
+        lbl_errormsg.Visible = true;
+    }
+
+    // Fills Fpspread1 with the matching applications, one row each; the first column keeps the
+    // application's key for a click on the row.
+    private void ShowReport(string where, List<object> args) {
+        HideReport();
+        ViewState["ReportWhere"] = where;
+        ViewState["ReportArgs"] = args.ToArray();
+        List<string> order = ColumnOrder.Count > 0 ? ColumnOrder : ReportColumns.Select(c => c[0]).ToList();
+        string columns = string.Join(", ", order.Select(o => ReportColumns.First(c => c[0] == o)[1]));
+        DataTable data = DAccess.Select("SELECT a.app_id, " + columns + " FROM applicant a JOIN degree d ON d.degree_code = a.degree_code"
+            + " JOIN course c ON c.course_id = d.course_id JOIN collinfo ci ON ci.college_code = a.college_code WHERE " + where + " ORDER BY a.app_no", args.ToArray());
+        if (data.Rows.Count == 0) {
+            lbl_norec.Text = "No Records Found";
+            lbl_norec.Visible = true;
+            return;
+        }
+        SheetView sheet = Fpspread1.Sheets[0];
+        sheet.AutoPostBack = true;
+        sheet.ColumnCount = order.Count + 1;
+        sheet.RowCount = data.Rows.Count;
+        sheet.ActiveRow = -1;
+        sheet.Columns[0].Label = "S.No";
+        Dictionary<string, string> captions = new Dictionary<string, string> { { "College", lbl_clgT.Text }, { "Degree", lbl_degreeT.Text }, { "Branch", lbl_branchT.Text }, { "Semester", lbl_semT.Text } };
+        for (int c = 0; c < order.Count; c++) sheet.Columns[c + 1].Label = captions.ContainsKey(order[c]) ? captions[order[c]] : order[c];
+        for (int r = 0; r < data.Rows.Count; r++) {
+            sheet.Cells[r, 0].Text = (r + 1).ToString();
+            sheet.Cells[r, 0].Tag = Convert.ToString(data.Rows[r]["app_id"]);
+            for (int c = 0; c < order.Count; c++) {
+                string v = Convert.ToString(data.Rows[r][c + 1]);
+                DateTime d;
+                if (order[c] == "Application Date" && DateTime.TryParseExact(v, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) v = d.ToString("dd/MM/yyyy");
+                sheet.Cells[r, c + 1].Text = v;
+            }
+        }
+        Fpspread1.Visible = true;
+        div_report.Visible = true;
+    }
+
+    private void Search(TextBox box, string column) {
+        foreach (TextBox other in new[] { txt_searchstudname, txt_searchappno, txt_searchmobno }) if (other != box) other.Text = "";
+        if (box.Text.Trim().Length == 0) {
+            HideReport();
+            return;
+        }
+        ShowReport(column + " LIKE @p0 || '%'", new List<object> { box.Text.Trim() });
+    }
+
+    protected void txt_searchstudname_TextChanged(object sender, EventArgs e) {
+        Search(txt_searchstudname, "a.stud_name");
+    }
+
+    protected void txt_searchappno_TextChanged(object sender, EventArgs e) {
+        Search(txt_searchappno, "a.app_no");
+    }
+
+    protected void txt_searchmobno_TextChanged(object sender, EventArgs e) {
+        Search(txt_searchmobno, "a.mobile");
+    }
+
+    private bool reportCellClicked;
+
+    protected void FpSpread1_CellClick(object sender, SpreadCommandEventArgs e) {
+        reportCellClicked = true;
+    }
+
+    // Bound to PreRender: after a click on a report row, opens that application in the form of
+    // the chosen format.
+    protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e) {
+        if (!reportCellClicked) return;
+        reportCellClicked = false;
+        SheetView sheet = Fpspread1.Sheets[0];
+        int appId = Convert.ToInt32(sheet.Cells[sheet.ActiveRow, 0].Tag);
+        if (ddlAppFormat.SelectedValue == "2") OpenFormat2(appId); else OpenPopview(appId);
+    }
+
+    protected void cblcolumnorder0_SelectedIndexChanged(object sender, EventArgs e) {
+        List<string> order = ColumnOrder.Where(c => cblcolumnorder0.Items.FindByText(c).Selected).ToList();
+        order.AddRange(cblcolumnorder0.Items.Cast<ListItem>().Where(i => i.Selected && !order.Contains(i.Text)).Select(i => i.Text));
+        SetColumnOrder(order);
+    }
+
+    protected void CheckBox_column0_CheckedChanged(object sender, EventArgs e) {
+        SetColumnOrder(CheckBox_column0.Checked ? cblcolumnorder0.Items.Cast<ListItem>().Select(i => i.Text).ToList() : new List<string>());
+    }
+
+    protected void LinkButton8_Click(object sender, EventArgs e) {
+        SetColumnOrder(new List<string>());
+    }
+
+    private void SetColumnOrder(List<string> order) {
+        ColumnOrder = order;
+        foreach (ListItem i in cblcolumnorder0.Items) i.Selected = order.Contains(i.Text);
+        CheckBox_column0.Checked = order.Count == cblcolumnorder0.Items.Count;
+        tborder0.Text = string.Join(", ", order.Select((c, i) => c + "(" + (i + 1) + ")"));
+        tborder0.Visible = order.Count > 0;
+    }
+
+    protected void txtexcelname_TextChanged(object sender, EventArgs e) {
+        lbl_norec.Visible = false;
+    }
+
+    // Sends the report as an .xlsx file named from the report name.
+    protected void btnExcel_Click(object sender, EventArgs e) {
+        string name = txt_excelname.Text.Trim();
+        if (name.Length == 0) {
+            lbl_norec.Text = "Please Enter Your Report Name";
+            lbl_norec.Visible = true;
+            txt_excelname.Focus();
+            return;
+        }
+        SheetView sheet = Fpspread1.Sheets[0];
+        MemoryStream file = new MemoryStream();
+        using (SpreadsheetDocument doc = SpreadsheetDocument.Create(file, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook)) {
+            WorkbookPart book = doc.AddWorkbookPart();
+            book.Workbook = new Xl.Workbook();
+            WorksheetPart part = book.AddNewPart<WorksheetPart>();
+            Xl.SheetData rows = new Xl.SheetData();
+            part.Worksheet = new Xl.Worksheet(rows);
+            for (int r = -1; r < sheet.RowCount; r++) {
+                Xl.Row row = new Xl.Row();
+                for (int c = 0; c < sheet.ColumnCount; c++) {
+                    string text = r < 0 ? sheet.Columns[c].Label : sheet.Cells[r, c].Text;
+                    row.Append(new Xl.Cell { DataType = Xl.CellValues.InlineString, InlineString = new Xl.InlineString(new Xl.Text(text ?? "")) });
+                }
+                rows.Append(row);
+            }
+            book.Workbook.AppendChild(new Xl.Sheets()).Append(new Xl.Sheet { Id = book.GetIdOfPart(part), SheetId = 1, Name = "Report" });
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xlsx\"");
+        Response.BinaryWrite(file.ToArray());
+        Response.End();
+    }
+
+    // Shows the print control with the report's title, the filters it was made with and its rows.
+    protected void btn_printmaster_Click(object sender, EventArgs e) {
+        string filters = lbl_clgT.Text + ": " + ddlcollege.SelectedItem.Text + "; " + lbl_batch.Text + ": " + ddl_batch.SelectedValue + "; "
+            + lbl_degreeT.Text + ": " + txt_degree.Text + "; " + lbl_branchT.Text + ": " + txt_branch.Text + "; " + lbl_semT.Text + ": " + txt_sem.Text;
+        if (cbl_datewise.Checked) filters += "; " + lbl_fromdate.Text + " " + txt_fromdate.Text + " " + lbl_todate.Text + " " + txt_todate.Text;
+        Printcontrol.loadspreaddetails(Fpspread1, "Student New Application Report", filters);
+    }
+
+    // ---- The application record shared by both forms ----
+
+    // The application open in a form; 0 for a new one.
+    private int AppId {
+        get { return (int?)ViewState["AppId"] ?? 0; }
+        set { ViewState["AppId"] = value; }
+    }
+
+    private Control FieldControl(string id) {
+        return (Control)typeof(StudentNewApplicationReportNew).GetField(id, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(this);
+    }
+
+    private static string Read(Control c) {
+        TextBox box = c as TextBox;
+        if (box != null) return box.Text.Trim();
+        ListControl list = c as ListControl;
+        if (list != null) return list.SelectedValue;
+        return ((CheckBox)c).Checked ? "1" : "0";
+    }
+
+    private static void Write(Control c, string value) {
+        value = value ?? "";
+        TextBox box = c as TextBox;
+        ListControl list = c as ListControl;
+        if (box != null) {
+            box.Text = value;
+        } else if (list != null) {
+            ListItem item = list.Items.FindByValue(value);
+            if (item != null || value.Length == 0) list.ClearSelection();
+            if (item != null) item.Selected = true;
+        } else {
+            ((CheckBox)c).Checked = value == "1";
+        }
+    }
+
+    // The value each form field starts with, kept from the first load so that a form can be
+    // emptied again.
+    private Dictionary<string, string> Defaults {
+        get { return (Dictionary<string, string>)ViewState["Defaults"]; }
+        set { ViewState["Defaults"] = value; }
+    }
+
+    private void ClearForm(IEnumerable<string> ids) {
+        foreach (string id in ids) Write(FieldControl(id), Defaults.ContainsKey(id) ? Defaults[id] : "");
+    }
+
+    // The form's values by column: the core columns through the form's map, the rest under
+    // their control's name.
+    private Dictionary<string, string> ReadForm(string[][] core, string[] fields) {
+        Dictionary<string, string> values = new Dictionary<string, string>();
+        foreach (string[] c in core) values[c[0]] = Read(FieldControl(c[1]));
+        foreach (string f in fields) values[f] = Read(FieldControl(f));
+        DateTime date;
+        if (values.ContainsKey("app_date")) values["app_date"] = ParseDate(values["app_date"], out date) ? date.ToString("yyyy-MM-dd") : "";
+        return values;
+    }
+
+    private void WriteForm(DataRow row, string[][] core, string[] fields) {
+        foreach (string[] c in core) {
+            string v = Convert.ToString(row[c[0]]);
+            DateTime date;
+            if (c[0] == "app_date" && DateTime.TryParseExact(v, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) v = date.ToString("dd/MM/yyyy");
+            Write(FieldControl(c[1]), v);
+        }
+        foreach (string f in fields) Write(FieldControl(f), Convert.ToString(row[f]));
+    }
+
+    // Inserts the application (format is kept only on insert) or updates the open one; returns its key.
+    private int StoreApplication(int format, Dictionary<string, string> values) {
+        List<string> columns = values.Keys.ToList();
+        List<object> args = values.Values.Select(v => (object)(v.Length == 0 ? null : v)).ToList();
+        if (AppId == 0) {
+            columns.Add("format");
+            args.Add(format);
+            DAccess.Execute("INSERT INTO applicant (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", args.ToArray());
+            AppId = Convert.ToInt32(DAccess.Scalar("SELECT app_id FROM applicant WHERE app_no = @p0", values["app_no"]));
+        } else {
+            args.Add(AppId);
+            DAccess.Execute("UPDATE applicant SET " + string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) + " WHERE app_id = @p" + columns.Count, args.ToArray());
+        }
+        SavePhotos();
+        return AppId;
+    }
+
+    private static bool AppNoTaken(string appNo, int appId) {
+        return DAccess.Scalar("SELECT COUNT(*) FROM applicant WHERE app_no = @p0 AND app_id <> @p1", appNo, appId).ToString() != "0";
+    }
+
+    private void DeleteApplication(int appId) {
+        foreach (string table in new[] { "app_marks", "app_certificate", "app_document", "app_photo", "app_academic", "app_bank", "app_relation", "applicant" })
+            DAccess.Execute("DELETE FROM " + table + " WHERE app_id = @p0", appId);
+    }
+
+    // Photos chosen for the open application wait here (null: removed) until it is stored.
+    private Dictionary<string, byte[]> PendingPhotos {
+        get {
+            Dictionary<string, byte[]> photos = (Dictionary<string, byte[]>)Session["PendingPhotos"];
+            if (photos == null) Session["PendingPhotos"] = photos = new Dictionary<string, byte[]>();
+            return photos;
+        }
+    }
+
+    private void SavePhotos() {
+        foreach (KeyValuePair<string, byte[]> p in PendingPhotos) {
+            DAccess.Execute("DELETE FROM app_photo WHERE app_id = @p0 AND kind = @p1", AppId, p.Key);
+            if (p.Value != null) DAccess.Execute("INSERT INTO app_photo VALUES (@p0, @p1, @p2)", AppId, p.Key, p.Value);
+        }
+        PendingPhotos.Clear();
+    }
+
+    // The photo of the open application as an image URL; "" when it has none.
+    private string PhotoUrl(string kind) {
+        byte[] image;
+        if (!PendingPhotos.TryGetValue(kind, out image)) image = (byte[])DAccess.Scalar("SELECT image FROM app_photo WHERE app_id = @p0 AND kind = @p1", AppId, kind);
+        return image == null ? "" : "data:" + ImageType(image) + ";base64," + Convert.ToBase64String(image);
+    }
+
+    // The image type of a file from its first bytes, or null when it is not a PNG, JPEG or GIF.
+    private static string ImageType(byte[] file) {
+        if (file.Length > 8 && file[0] == 0x89 && file[1] == 'P' && file[2] == 'N' && file[3] == 'G') return "image/png";
+        if (file.Length > 3 && file[0] == 0xFF && file[1] == 0xD8 && file[2] == 0xFF) return "image/jpeg";
+        if (file.Length > 6 && file[0] == 'G' && file[1] == 'I' && file[2] == 'F') return "image/gif";
+        return null;
+    }
+
+    // The last report shown, run again after an application changes.
+    private void RefreshReport() {
+        if (ViewState["ReportWhere"] != null && Fpspread1.Visible) ShowReport((string)ViewState["ReportWhere"], ((object[])ViewState["ReportArgs"]).ToList());
+    }
+
+    private void Alert(string message) {
+        lbl_alert.Text = message;
+        imgdiv2.Visible = true;
+    }
+
+    private void Warn(string message) {
+        lblalert.Text = message;
+        imgAlert.Visible = true;
+    }
+
+    private void ShowAlertError(string message) {
+        lblalerterr.Text = message;
+        alertpopwindow.Visible = true;
+    }
+
+    protected void btn_errorclose_Click(object sender, EventArgs e) {
+        imgdiv2.Visible = false;
+    }
+
+    protected void btn_alertclose_Click(object sender, EventArgs e) {
+        imgAlert.Visible = false;
+    }
+
+    protected void btnerrclose_Click(object sender, EventArgs e) {
+        alertpopwindow.Visible = false;
+    }
+
+    protected void btn_addnew_Click(object sender, EventArgs e) {
+        if (ddlAppFormat.SelectedValue == "2") OpenFormat2(0); else OpenPopview(0);
+    }
+
+    // ---- Format 1: popview ----
+
+    private static readonly string[][] Format1Core = {
+        new[] { "app_no", "txtapplno" }, new[] { "app_date", "txtappldate" }, new[] { "college_code", "ddlclg" }, new[] { "degree_code", "ddlchoice1" },
+        new[] { "degree_code2", "ddlchoice2" }, new[] { "batch_year", "ddlBatch_year" }, new[] { "semester", "ddlSemester1" },
+        new[] { "stud_name", "txtapplname" }, new[] { "parent_name", "txtfather" }, new[] { "mobile", "txtmblno" }, new[] { "sex", "ddlsex" },
+        new[] { "religion", "ddlregl" }, new[] { "community", "ddlcomm" }, new[] { "seat_type", "ddl_seattype" } };
+
+    private static readonly string[] Format1Fields = { "ddlcourse", "cbsamclg", "txtsclname", "txtscladd", "rbhsc", "rbcbse", "rbother", "txtotherscl",
+        "rbmarkmark", "rbmarkgrade", "txtmark", "txtgrade", "txtpassyr", "ddlmonth", "ddlyear", "ddlpg", "txtuniname", "txttanmark", "ddlugcourse",
+        "txtugcourse", "txtugper", "txtugmaj", "TextBox1", "ddlugmnth", "ddlugyr", "ddlMode", "cbincludercpt", "txtrm" };
+
+    private void FillFormat1Lists() {
+        Bind(ddlBatch_year, DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC"), null);
+        Bind(ddlclg, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
+        Bind(ddlsex, Values("sex"), "Select");
+        Bind(ddlregl, Values("religion"), "Select");
+        Bind(ddlcomm, Values("community"), "Select");
+        Bind(ddlcourse, DAccess.Select("SELECT DISTINCT edu_level FROM course ORDER BY edu_level DESC"), null);
+        Bind(ddl_seattype, Values("seattype"), "Select");
+        Bind(ddlMode, Values("mode"), null);
+        Bind(ddlpg, Values("university"), "Select");
+        Bind(ddlugcourse, Values("ugcourse"), "Select");
+        DataTable years = new DataTable();
+        years.Columns.Add("year");
+        for (int y = DateTime.Today.Year; y > DateTime.Today.Year - 15; y--) years.Rows.Add(y.ToString());
+        Bind(ddlyear, years, "Select");
+        Bind(ddlugyr, years, "Select");
+    }
+
+    private string CollegeAcronym() {
+        return Convert.ToString(DAccess.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", ddlclg.SelectedValue));
+    }
+
+    // The branches the college offers at the chosen level, as course and department.
+    private DataTable Branches(string college, string level, string except) {
+        return DAccess.Select("SELECT c.course_name || ' - ' || d.dept_name, d.degree_code FROM degree d JOIN course c ON c.course_id = d.course_id"
+            + " WHERE c.college_code = @p0 AND (@p1 IS NULL OR c.edu_level = @p1) AND d.degree_code <> @p2 ORDER BY d.degree_code", college, level, except ?? "");
+    }
+
+    private void OpenPopview(int appId) {
+        AppId = appId;
+        PendingPhotos.Clear();
+        ClearForm(Format1Core.Select(c => c[1]).Concat(Format1Fields));
+        IsEnquiry.Checked = false;
+        lblerr.Text = "";
+        studimg.ImageUrl = "";
+        if (appId > 0) {
+            DataRow row = DAccess.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
+            Write(ddlclg, Convert.ToString(row["college_code"]));
+            Write(ddlcourse, Convert.ToString(row["ddlcourse"]));
+            Bind(ddlchoice1, Branches(ddlclg.SelectedValue, ddlcourse.SelectedValue, null), "Select");
+            Bind(ddlchoice2, Branches(ddlclg.SelectedValue, ddlcourse.SelectedValue, Convert.ToString(row["degree_code"])), "Select");
+            Write(ddlchoice1, Convert.ToString(row["degree_code"]));
+            BindSemesters();
+            WriteForm(row, Format1Core, Format1Fields);
+            string acr = CollegeAcronym();
+            if (acr.Length > 0 && txtapplno.Text.StartsWith(acr)) txtapplno.Text = txtapplno.Text.Substring(acr.Length);
+            studimg.ImageUrl = PhotoUrl("student");
+        } else {
+            ddlclg_OnSelectedIndexChanged(ddlclg, EventArgs.Empty);
+            txtappldate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+        }
+        TxtAcrApplno.Text = CollegeAcronym();
+        ShowFormat1Parts();
+        btnsave.Visible = appId == 0;
+        btnUpdate.Visible = btnDelete.Visible = appId > 0;
+        btncancel.Visible = true;
+        popview.Visible = true;
+    }
+
+    // Shows the parts of popview that the chosen answers call for.
+    private void ShowFormat1Parts() {
+        bool pg = ddlcourse.SelectedValue == "PG";
+        tdreg.Visible = tdcom.Visible = tdedu.Visible = trscl.Visible = true;
+        tdchoice2.Visible = ddlchoice1.SelectedValue.Length > 0;
+        cbsamclg.Visible = pg;
+        lblscladd.Visible = txtscladd.Visible = !(pg && cbsamclg.Checked);
+        lblsclname.Text = pg ? " College Name" : " School Name";
+        edut.Visible = !pg && !IsEnquiry.Checked;
+        edutpg.Visible = pg && !IsEnquiry.Checked;
+        trseat.Visible = !IsEnquiry.Checked;
+        lbl_Enq_No.Text = IsEnquiry.Checked ? "Enquiry No" : "Application No";
+        lbl_Enquiry_date.Text = IsEnquiry.Checked ? " Enquiry Date" : " Application Date";
+        lblmark.Visible = txtmark.Visible = !rbmarkgrade.Checked;
+        lblgrade.Visible = txtgrade.Visible = rbmarkgrade.Checked;
+        lblboard.Visible = txtotherscl.Visible = rbother.Checked;
+    }
+
+    // The semesters a student of the chosen type joins: the first, the third (lateral entry) or
+    // any later one (transfer).
+    private void BindSemesters() {
+        int duration = Convert.ToInt32(DAccess.Scalar("SELECT duration FROM degree WHERE degree_code = @p0", ddlchoice1.SelectedValue) ?? 0);
+        ddlSemester1.Items.Clear();
+        if (ddlMode.SelectedValue == "Lateral") {
+            ddlSemester1.Items.Add("3");
+        } else if (ddlMode.SelectedValue == "Transfer") {
+            for (int s = 2; s <= duration; s++) ddlSemester1.Items.Add(s.ToString());
+        } else {
+            ddlSemester1.Items.Add("1");
+        }
+    }
+
+    protected void btn_popclose_Click(object sender, ImageClickEventArgs e) {
+        popview.Visible = false;
+    }
+
+    protected void Chk_Changed_StudentEnquiry(object sender, EventArgs e) {
+        ShowFormat1Parts();
+    }
+
+    protected void ddlclg_OnSelectedIndexChanged(object sender, EventArgs e) {
+        TxtAcrApplno.Text = CollegeAcronym();
+        ddlcourse_OnSelectedIndexChanged(sender, e);
+    }
+
+    protected void ddlcourse_OnSelectedIndexChanged(object sender, EventArgs e) {
+        Bind(ddlchoice1, Branches(ddlclg.SelectedValue, ddlcourse.SelectedValue, null), "Select");
+        ddlchoice1_SelectedIndexChanged(sender, e);
+    }
+
+    // Choice 2 offers the college's other branches at the same level.
+    protected void ddlchoice1_SelectedIndexChanged(object sender, EventArgs e) {
+        Bind(ddlchoice2, Branches(ddlclg.SelectedValue, ddlcourse.SelectedValue, ddlchoice1.SelectedValue), "Select");
+        BindSemesters();
+        ShowFormat1Parts();
+    }
+
+    // A PG applicant from this college: the college's name stands for the school, and no
+    // address is asked.
+    protected void cbsamclg_OnCheckedChanged(object sender, EventArgs e) {
+        txtsclname.Text = cbsamclg.Checked ? ddlclg.SelectedItem.Text : "";
+        txtscladd.Text = "";
+        ShowFormat1Parts();
+    }
+
+    protected void txtapplno_TextChanged(object sender, EventArgs e) {
+        lblerr.Text = "";
+        string appNo = CollegeAcronym() + txtapplno.Text.Trim();
+        if (AppNoTaken(appNo, AppId)) lblerr.Text = "Application No already exists";
+        DataTable registered = DAccess.Select("SELECT r.roll_no AS [Roll No], r.stud_name AS [Name], ci.collname AS [College], r.batch_year AS [Batch], r.mobile AS [Mobile]"
+            + " FROM registration r LEFT JOIN collinfo ci ON ci.college_code = r.college_code WHERE r.app_no = @p0", appNo);
+        if (registered.Rows.Count > 0) ShowAlreadyRegistered(registered);
+    }
+
+    protected void rbmarkmark_OnCheckedChanged(object sender, EventArgs e) {
+        txtgrade.Text = "";
+        ShowFormat1Parts();
+    }
+
+    protected void rbmarkgrade_OnCheckedChanged(object sender, EventArgs e) {
+        txtmark.Text = "";
+        ShowFormat1Parts();
+    }
+
+    protected void rbhsc_OnCheckedChanged(object sender, EventArgs e) {
+        txtotherscl.Text = "";
+        ShowFormat1Parts();
+    }
+
+    protected void rbcbse_OnCheckedChanged(object sender, EventArgs e) {
+        txtotherscl.Text = "";
+        ShowFormat1Parts();
+    }
+
+    protected void rbother_OnCheckedChanged(object sender, EventArgs e) {
+        ShowFormat1Parts();
+    }
+
+    protected void ddlMode_Change(object sender, EventArgs e) {
+        BindSemesters();
+    }
+
+    // The chosen photo is shown at once and stored with the application.
+    protected void upload_OnClick(object sender, EventArgs e) {
+        if (!studphoto.HasFile || ImageType(studphoto.FileBytes) == null) {
+            Warn("Please choose a photo (PNG, JPEG or GIF)");
+            return;
+        }
+        PendingPhotos["student"] = studphoto.FileBytes;
+        studimg.ImageUrl = PhotoUrl("student");
+    }
+
+    // Checks popview and stores it as an application (or, for an enquiry student, an enquiry).
+    private void SaveFormat1() {
+        string appNo = CollegeAcronym() + txtapplno.Text.Trim();
+        if (txtapplno.Text.Trim().Length == 0 || txtapplname.Text.Trim().Length == 0 || ddlchoice1.SelectedValue.Length == 0) {
+            Warn("Please enter the " + lbl_Enq_No.Text + ", the name and choice 1");
+            return;
+        }
+        DateTime date;
+        if (!ParseDate(txtappldate.Text, out date)) {
+            Warn("Please enter the date as dd/MM/yyyy");
+            return;
+        }
+        if (IsEnquiry.Checked) {
+            DAccess.Execute("INSERT INTO enquiry (enq_no, enq_date, college_code, degree_code, batch_year, stud_name, parent_name, mobile, sex, religion, community, school_name, school_address)"
+                + " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)", appNo, date.ToString("yyyy-MM-dd"), ddlclg.SelectedValue, ddlchoice1.SelectedValue,
+                ddlBatch_year.SelectedValue, txtapplname.Text.Trim(), txtfather.Text.Trim(), txtmblno.Text.Trim(), ddlsex.SelectedValue, ddlregl.SelectedValue,
+                ddlcomm.SelectedValue, txtsclname.Text.Trim(), txtscladd.Text.Trim());
+            popview.Visible = false;
+            Alert("Enquiry Saved Successfully");
+            return;
+        }
+        if (AppNoTaken(appNo, AppId)) {
+            lblerr.Text = "Application No already exists";
+            ShowAlertError("Application No " + appNo + " already exists");
+            return;
+        }
+        bool isNew = AppId == 0;
+        Dictionary<string, string> values = ReadForm(Format1Core, Format1Fields);
+        values["app_no"] = appNo;
+        StoreApplication(1, values);
+        popview.Visible = false;
+        RefreshReport();
+        Alert(isNew ? "Saved Successfully" : "Updated Successfully");
+    }
+
+    protected void btnUpdate_OnClick(object sender, EventArgs e) {
+        SaveFormat1();
+    }
+
+    protected void btnsaves_OnClick(object sender, EventArgs e) {
+        SaveFormat1();
+    }
+
+    // Reset: the stored values again, or an empty form for a new application.
+    protected void btncancel_OnClick(object sender, EventArgs e) {
+        OpenPopview(AppId);
+    }
+
+    protected void btnDelete_OnClick(object sender, EventArgs e) {
+        lbldelalert.Text = "Do You Want To Delete This Application?";
+        imgdel.Visible = true;
+    }
+
+    protected void btndelok_Click(object sender, EventArgs e) {
+        DeleteApplication(AppId);
+        AppId = 0;
+        imgdel.Visible = false;
+        popview.Visible = false;
+        RefreshReport();
+        Alert("Deleted Successfully");
+    }
+
+    protected void btndelcan_Click(object sender, EventArgs e) {
+        imgdel.Visible = false;
+    }
+
+    // ---- SMS text of the college ----
+
+    protected void lbtn_smsContent_Click(object sender, EventArgs e) {
+        txt_SmsMsgPop.Text = Convert.ToString(DAccess.Scalar("SELECT content FROM sms_content WHERE college_code = @p0", ddlclg.SelectedValue));
+        popSendSms.Visible = true;
+    }
+
+    protected void Sava_txtClick(object sender, EventArgs e) {
+        if (txt_SmsMsgPop.Text.Trim().Length == 0) {
+            Warn("Please enter the SMS content");
+            return;
+        }
+        DAccess.Execute("INSERT OR REPLACE INTO sms_content VALUES (@p0, @p1)", ddlclg.SelectedValue, txt_SmsMsgPop.Text.Trim());
+        popSendSms.Visible = false;
+        Alert("SMS Content Saved");
+    }
+
+    protected void btn_Close_Click(object sender, ImageClickEventArgs e) {
+        popSendSms.Visible = false;
+    }
+
+    // ---- Students already registered with the keys of the application being entered ----
+
+    private void ShowAlreadyRegistered(DataTable students) {
+        Alreadyregstudent_grid.DataSource = students;
+        Alreadyregstudent_grid.DataBind();
+        Alreadyreg_div.Visible = true;
+    }
+
+    protected void Alreadyreg_div_Click(object sender, ImageClickEventArgs e) {
+        Alreadyreg_div.Visible = false;
+    }
+
+    private void OpenFormat2(int appId) {
+        ViewState["AppId"] = appId;
+        popaddnewF2.Visible = true;
     }
 
     protected void addAcaDetails(object sender, EventArgs e) {
@@ -220,31 +882,13 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void addRelDetails(object sender, EventArgs e) {
     }
 
-    protected void Alreadyreg_div_Click(object sender, ImageClickEventArgs e) {
-    }
-
     protected void btn_addcertificate_Click(object sender, EventArgs e) {
-    }
-
-    protected void btn_alertclose_Click(object sender, EventArgs e) {
-    }
-
-    protected void btn_Close_Click(object sender, ImageClickEventArgs e) {
-    }
-
-    protected void btn_errorclose_Click(object sender, EventArgs e) {
     }
 
     protected void btn_fromate2update_click(object sender, EventArgs e) {
     }
 
-    protected void btn_popclose_Click(object sender, ImageClickEventArgs e) {
-    }
-
     protected void btn_popupclose2_Click(object sender, ImageClickEventArgs e) {
-    }
-
-    protected void btn_printmaster_Click(object sender, EventArgs e) {
     }
 
     protected void btn_sureno_Click(object sender, EventArgs e) {
@@ -268,28 +912,10 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void btnBnkClear_Click(object sender, EventArgs e) {
     }
 
-    protected void btncancel_OnClick(object sender, EventArgs e) {
-    }
-
-    protected void btndelcan_Click(object sender, EventArgs e) {
-    }
-
     protected void btnDelete_Click(object sender, EventArgs e) {
     }
 
-    protected void btnDelete_OnClick(object sender, EventArgs e) {
-    }
-
-    protected void btndelok_Click(object sender, EventArgs e) {
-    }
-
     protected void Btndownloadfather_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnerrclose_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnExcel_Click(object sender, EventArgs e) {
     }
 
     protected void btnExit2_Click(object sender, EventArgs e) {
@@ -331,9 +957,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void btnsavemother_Click(object sender, EventArgs e) {
     }
 
-    protected void btnsaves_OnClick(object sender, EventArgs e) {
-    }
-
     protected void BtnsaveStud_Click(object sender, EventArgs e) {
     }
 
@@ -343,28 +966,16 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void btnstuph_Click(object sender, EventArgs e) {
     }
 
-    protected void btnUpdate_OnClick(object sender, EventArgs e) {
-    }
-
     protected void btnView_go_Click(object sender, EventArgs e) {
     }
 
     protected void cbdegree_checkedchange(object sender, EventArgs e) {
     }
 
-    protected void cblcolumnorder0_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
     protected void cbldegree_SelectedIndexChanged(object sender, EventArgs e) {
     }
 
-    protected void cbsamclg_OnCheckedChanged(object sender, EventArgs e) {
-    }
-
     protected void Cell_Click(object sender, SpreadCommandEventArgs e) {
-    }
-
-    protected void Chk_Changed_StudentEnquiry(object sender, EventArgs e) {
     }
 
     protected void closeAcademic(object sender, EventArgs e) {
@@ -385,25 +996,13 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void ddl_courseone_OnSelectedIndexChanged(object sender, EventArgs e) {
     }
 
-    protected void ddlchoice1_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
-    protected void ddlclg_OnSelectedIndexChanged(object sender, EventArgs e) {
-    }
-
     protected void ddlcollege2_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
-    protected void ddlcourse_OnSelectedIndexChanged(object sender, EventArgs e) {
     }
 
     protected void ddldegRel_Indexchange(object sender, EventArgs e) {
     }
 
     protected void ddldeptRel_indexchange(object sender, EventArgs e) {
-    }
-
-    protected void ddlMode_Change(object sender, EventArgs e) {
     }
 
     protected void ddlrelBatch_IndexChange(object sender, EventArgs e) {
@@ -416,12 +1015,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void Fp_Enquery_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
-    protected void FpSpread1_CellClick(object sender, SpreadCommandEventArgs e) {
-    }
-
-    protected void FpSpread1_SelectedIndexChanged(object sender, EventArgs e) {
     }
 
     protected void GridView_mphil_Bound(object sender, GridViewRowEventArgs e) {
@@ -442,9 +1035,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void lbkBtn_studphoto_Click(object sender, EventArgs e) {
     }
 
-    protected void lbtn_smsContent_Click(object sender, EventArgs e) {
-    }
-
     protected void OnRowDataBound_gv1(object sender, GridViewRowEventArgs e) {
     }
 
@@ -457,46 +1047,13 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void openRelation(object sender, EventArgs e) {
     }
 
-    protected void rbcbse_OnCheckedChanged(object sender, EventArgs e) {
-    }
-
-    protected void rbhsc_OnCheckedChanged(object sender, EventArgs e) {
-    }
-
-    protected void rbmarkgrade_OnCheckedChanged(object sender, EventArgs e) {
-    }
-
-    protected void rbmarkmark_OnCheckedChanged(object sender, EventArgs e) {
-    }
-
-    protected void rbother_OnCheckedChanged(object sender, EventArgs e) {
-    }
-
-    protected void Sava_txtClick(object sender, EventArgs e) {
-    }
-
     protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e) {
     }
 
     protected void txt_appfromno_TextChanged(object sender, EventArgs e) {
     }
 
-    protected void txt_searchappno_TextChanged(object sender, EventArgs e) {
-    }
-
-    protected void txt_searchmobno_TextChanged(object sender, EventArgs e) {
-    }
-
-    protected void txt_searchstudname_TextChanged(object sender, EventArgs e) {
-    }
-
     protected void txtAadharcardno(object sender, EventArgs e) {
-    }
-
-    protected void txtapplno_TextChanged(object sender, EventArgs e) {
-    }
-
-    protected void txtexcelname_TextChanged(object sender, EventArgs e) {
     }
 
     protected void txtfromdate_TextChanged(object sender, EventArgs e) {
@@ -512,18 +1069,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void uggridDatabound(object sender, EventArgs e) {
-    }
-
-    protected void upload_OnClick(object sender, EventArgs e) {
-    }
-
-    protected void btn_go_Click(object sender, EventArgs e) {
-    }
-
-    protected void CheckBox_column0_CheckedChanged(object sender, EventArgs e) {
-    }
-
-    protected void LinkButton8_Click(object sender, EventArgs e) {
     }
 
     protected void btnugaddrows_Click(object sender, EventArgs e) {

@@ -1062,6 +1062,7 @@ public partial class StudentNewApplicationReportNew {
     protected global::System.Web.UI.WebControls.Label lbl_todate;
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender3;
     protected global::System.Web.UI.WebControls.Button btn_go;
+    protected global::System.Web.UI.WebControls.Button btn_addnew;
     protected global::System.Web.UI.WebControls.Panel pheaderfilter0;
     protected global::System.Web.UI.WebControls.Label lbl_st;
     protected global::System.Web.UI.WebControls.Image Image7;

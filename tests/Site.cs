@@ -106,10 +106,13 @@ public sealed class Browser {
 
     public Browser Choose(string radioGroupId, string value) { Form[Name(radioGroupId)] = value; return this; }
 
-    // Raises the postback of a control with AutoPostBack (its __EVENTTARGET).
+    // Raises the postback of a control with AutoPostBack (its __EVENTTARGET): the target in
+    // its __doPostBack call, else its form name.
     public Browser PostBack(string id, string argument = "") {
         Dictionary<string, string> f = new Dictionary<string, string>(Form);
-        f["__EVENTTARGET"] = Name(id);
+        Match tag = Regex.Match(Html, "<input[^>]*id=\"[^\"]*_" + Regex.Escape(id) + "\"[^>]*>");
+        Match target = Regex.Match(tag.Value, @"__doPostBack\(\\?&#39;([^&\\]*)");
+        f["__EVENTTARGET"] = target.Success ? target.Groups[1].Value : Name(id);
         f["__EVENTARGUMENT"] = argument;
         return Send(f, null);
     }
@@ -120,7 +123,7 @@ public sealed class Browser {
         f["__EVENTTARGET"] = "";
         f["__EVENTARGUMENT"] = "";
         string name = Name(id);
-        if (Regex.IsMatch(Html, "type=\"image\"[^>]*name=\"" + Regex.Escape(name.Replace("$", "&#36;")) + "\"|name=\"" + Regex.Escape(name) + "\"[^>]*type=\"image\"")) {
+        if (Regex.IsMatch(Html, "type=\"image\"[^>]*name=\"" + Regex.Escape(name) + "\"|name=\"" + Regex.Escape(name) + "\"[^>]*type=\"image\"")) {
             f[name + ".x"] = "5";
             f[name + ".y"] = "5";
         } else {
@@ -129,8 +132,14 @@ public sealed class Browser {
         return Send(f, files);
     }
 
-    // The link buttons post back through __doPostBack with their own name.
-    public Browser Link(string id) { return PostBack(id); }
+    // A link button posts back through the __doPostBack call in its href.
+    public Browser Link(string id) {
+        Match target = Regex.Match(Element(id), "__doPostBack\\(&#39;([^&]*)&#39;|__doPostBack\\('([^']*)'");
+        Dictionary<string, string> f = new Dictionary<string, string>(Form);
+        f["__EVENTTARGET"] = target.Groups[1].Value + target.Groups[2].Value;
+        f["__EVENTARGUMENT"] = "";
+        return Send(f, null);
+    }
 
     private Browser Send(Dictionary<string, string> f, Dictionary<string, Tuple<string, byte[]>> files) {
         HttpContent content;
