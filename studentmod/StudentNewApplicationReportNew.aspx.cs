@@ -36,7 +36,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         BindStream();
         txt_fromdate.Text = txt_todate.Text = DateTime.Today.ToString("dd/MM/yyyy");
         FillFormat1Lists();
-        Defaults = Format1Core.Select(c => c[1]).Concat(Format1Fields).ToDictionary(id => id, id => Read(FieldControl(id)));
+        FillFormat2Lists();
+        Defaults = Format1Core.Concat(Format2Core).Select(c => c[1]).Concat(Format1Fields).Concat(Format2Fields).ToDictionary(id => id, id => Read(FieldControl(id)));
     }
 
     private static DataTable Values(string criteria) {
@@ -868,9 +869,250 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Alreadyreg_div.Visible = false;
     }
 
+    // ---- Format 2: popaddnewF2, the "Student Application" form with its two tabs ----
+
+    private static readonly string[][] Format2Core = {
+        new[] { "app_no", "txt_appfromno" }, new[] { "app_date", "txt_appliaddate" }, new[] { "college_code", "ddl_college" }, new[] { "degree_code", "ddl_courseone" },
+        new[] { "batch_year", "ddlbatch2" }, new[] { "stud_name", "txt_FName_app" }, new[] { "parent_name", "txt_parentsname" }, new[] { "mother_name", "txt_mothername" },
+        new[] { "mobile", "txt_fathercontactno" }, new[] { "sex", "ddlsex2" }, new[] { "dob", "txt_dob" }, new[] { "religion", "ddlreligion" },
+        new[] { "community", "ddlcoummunity" }, new[] { "seat_type", "ddl_seattype2" }, new[] { "aadhaar", "txt_Aadharcardno" } };
+
+    private static readonly string[] Format2Fields = ("ddl_quata txt_quata TextBox3 txt_LName_app txt_placeofbirth ddlcountry txt_othernationality txtCommunity txt_Caste ddlbloodgroup "
+        + "txt_otherbloodgroup txtIdMark1 txtIdMark2 txtemis_no txt_age ddlmothertounge txt_mothertounge ddlsubreligion txt_otherreligion txt_height txt_weight rdblistlanguage "
+        + "txt_fathernametamil ddlfaterquali txt_faterquali txt_annualincome txt_fatheremail ddloccupation txt_occupation txt_guardiananme txt_fathercontactno2 ddlmotherqual "
+        + "txt_motherqual txt_motherannualincome txt_motheremail ddlmotheroccupation txt_motheroccupation txt_mothercontactno txt_guardianconatactno txt_guardianemail "
+        + "txt_caddress1 txt_caddress2 txt_caddress3 ddlcstate txt_cotherstate txt_cpostelcode txt_ccity ddlccountry txt_ccountry txt_cstd txt_cphonenumber rdbsameyes rdbsameno "
+        + "txt_address1 txt_address2 txt_address3 txt_Pcity ddlpstate txt_potherstate txt_postelcode ddlpcountry txt_pcountry txt_std txt_phonenumber "
+        + "rbVocation rbVocation1 txt_board txt_otherstatequalify ddlstatequalify ddlmediumstudy txt_mediumstudy ddlmediumofstudyXII txt_ddlmediumofStudyXII ddlexaminationug "
+        + "txt_qulifyexam txt_Name_of_school ddlexamination txtqulifyexam txt_major ddltypeofmajor txt_mediumofstudy txt_regnomarksheet rdbugmarks rdbuggrade txt_nameofcollege "
+        + "txt_locationofcollege ddlUniv txt_univ ddltypeofsemester DropDownList1 DropDownList2 txt_cutofpg txtTotSem txt_totalmark avgtext txt_percentage "
+        + "txt_allsubjectpercentage txt_majorsubjectpercentage txt_majorandalliedsubjectpercentage txt_internal txt_external txt_SecMrk1 txt_maxmark1 txt_avg1 txt_SecMrk2 "
+        + "txt_maxmark2 txt_avg2 txt_SecMrk3 txt_maxmark3 txt_avg3 txt_SecMrk4 txt_maxmark4 txt_avg4 txt_SecMrk5 txt_maxmark5 txt_avg5 rblReferredBy txtname_staff "
+        + "ddl_ReferStudent ddlrefConsName txtrefConsName ddlRefAgent txtRefAgent txtRefAmt txtRefAddres txtRefCity txtRefDist ddlRefState txtRefState txtRefPhone txtRefEmail "
+        + "rdbtaany rdbtaanN rdbexy rdbexN txtExservRank txtExservPlace txtExservNum RadioButton1 RadioButton2 ddldiferentltyable txt_otherdifferentlyable RadioButton3 "
+        + "RadioButton4 RadioButton5 RadioButton6 rdbdistinctionsportsYes rdbdistinctionsportsNo ddldistinctionsports txt_sports txt_specify rdbextraactivitesYes "
+        + "rdbextraactivitesNo DropDownList4 txt_extraactivites txt_specifyNcc rdb_bloodyes rdb_bloodno rblMissionChild rblReservCast rblEcoBack rblparentOld rblDrivLic "
+        + "txtDrivLic rblFeeWaiver rblInsurance txtInsureAmt txtInsureBy txtInsureNominee ddlInsureNominee txtInsureRelat rdbstfChild ddlPartLang2 txtLangPart2 ddlPartLang3 "
+        + "txtLangPart3 ddlscholarship txt_subscholar").Split(' ');
+
+    // The lists whose "Others" choice is written in the text box beside them.
+    private static readonly string[][] OtherBoxes = {
+        new[] { "ddlcountry", "txt_othernationality" }, new[] { "ddlcoummunity", "txtCommunity" }, new[] { "ddlbloodgroup", "txt_otherbloodgroup" },
+        new[] { "ddlmothertounge", "txt_mothertounge" }, new[] { "ddlsubreligion", "txt_otherreligion" }, new[] { "ddlfaterquali", "txt_faterquali" },
+        new[] { "ddloccupation", "txt_occupation" }, new[] { "ddlmotherqual", "txt_motherqual" }, new[] { "ddlmotheroccupation", "txt_motheroccupation" },
+        new[] { "ddlcstate", "txt_cotherstate" }, new[] { "ddlccountry", "txt_ccountry" }, new[] { "ddlpstate", "txt_potherstate" }, new[] { "ddlpcountry", "txt_pcountry" },
+        new[] { "ddlstatequalify", "txt_otherstatequalify" }, new[] { "ddlmediumstudy", "txt_mediumstudy" }, new[] { "ddlmediumofstudyXII", "txt_ddlmediumofStudyXII" },
+        new[] { "ddlexaminationug", "txt_qulifyexam" }, new[] { "ddlexamination", "txtqulifyexam" }, new[] { "ddlUniv", "txt_univ" }, new[] { "ddl_quata", "txt_quata" },
+        new[] { "ddlrefConsName", "txtrefConsName" }, new[] { "ddlRefAgent", "txtRefAgent" }, new[] { "ddlRefState", "txtRefState" }, new[] { "ddlPartLang2", "txtLangPart2" },
+        new[] { "ddlPartLang3", "txtLangPart3" }, new[] { "ddlscholarship", "txt_subscholar" }, new[] { "ddldiferentltyable", "txt_otherdifferentlyable" },
+        new[] { "ddldistinctionsports", "txt_sports" }, new[] { "DropDownList4", "txt_extraactivites" } };
+
+    // Adds the values of a master list; a list that starts with Select and Others keeps them
+    // first and last.
+    private static void FillList(ListControl list, DataTable values) {
+        if (list.Items.Count == 0) list.Items.Add(new ListItem("Select", ""));
+        int at = list.Items.Count > 1 && list.Items[list.Items.Count - 1].Value == "Others" ? list.Items.Count - 1 : list.Items.Count;
+        foreach (DataRow r in values.Rows) {
+            string v = Convert.ToString(r[0]);
+            if (list.Items.FindByValue(v) == null && !(v == "Others" && list.Items.FindByValue("Others") != null)) list.Items.Insert(at++, new ListItem(v));
+        }
+    }
+
+    private void FillFormat2Lists() {
+        Bind(ddl_college, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
+        Bind(ddlbatch2, DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC"), null);
+        string[][] lists = { new[] { "ddl_quata", "quota" }, new[] { "ddl_seattype2", "seattype" }, new[] { "ddlsex2", "sex" }, new[] { "ddlcountry", "nationality" },
+            new[] { "ddlcoummunity", "community" }, new[] { "ddlbloodgroup", "bloodgroup" }, new[] { "ddlmothertounge", "mothertongue" }, new[] { "ddlreligion", "religion" },
+            new[] { "ddlsubreligion", "subreligion" }, new[] { "ddlfaterquali", "qualification" }, new[] { "ddlmotherqual", "qualification" },
+            new[] { "ddloccupation", "occupation" }, new[] { "ddlmotheroccupation", "occupation" }, new[] { "ddlcstate", "state" }, new[] { "ddlpstate", "state" },
+            new[] { "ddlccountry", "country" }, new[] { "ddlpcountry", "country" }, new[] { "ddlstatequalify", "state" }, new[] { "ddlmediumstudy", "medium" },
+            new[] { "ddlmediumofstudyXII", "medium" }, new[] { "ddlexaminationug", "board" }, new[] { "ddlexamination", "examination" }, new[] { "ddlUniv", "university" },
+            new[] { "ddlrefConsName", "consultant" }, new[] { "ddlRefAgent", "agent" }, new[] { "ddlRefState", "state" }, new[] { "ddldiferentltyable", "disability" },
+            new[] { "ddldistinctionsports", "sports" }, new[] { "DropDownList4", "activity" }, new[] { "ddlInsureNominee", "relation" },
+            new[] { "ddlPartLang2", "language" }, new[] { "ddlPartLang3", "language" }, new[] { "ddlscholarship", "scholarship" } };
+        foreach (string[] l in lists) FillList((ListControl)FieldControl(l[0]), Values(l[1]));
+        DataTable years = new DataTable();
+        years.Columns.Add("year");
+        for (int y = DateTime.Today.Year; y > DateTime.Today.Year - 15; y--) years.Rows.Add(y.ToString());
+        FillList(DropDownList2, years);
+        Bind(txtname_staff, DAccess.Select("SELECT staff_name || ' (' || staff_code || ')', staff_code FROM staff ORDER BY staff_name"), "Select");
+        Bind(ddl_ReferStudent, DAccess.Select("SELECT stud_name || ' (' || roll_no || ')', roll_no FROM registration ORDER BY stud_name"), "Select");
+    }
+
     private void OpenFormat2(int appId) {
-        ViewState["AppId"] = appId;
+        AppId = appId;
+        PendingPhotos.Clear();
+        ClearForm(Format2Core.Select(c => c[1]).Concat(Format2Fields));
+        txt_appfromno.Enabled = appId > 0;
+        if (appId > 0) {
+            DataRow row = DAccess.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
+            Write(ddl_college, Convert.ToString(row["college_code"]));
+            Bind(ddl_courseone, Branches(ddl_college.SelectedValue, null, null), "Select");
+            WriteForm(row, Format2Core, Format2Fields);
+        } else {
+            Bind(ddl_courseone, Branches(ddl_college.SelectedValue, null, null), "Select");
+            txt_appliaddate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+        }
+        ShowQualifyingParts();
+        btnstept3.Visible = appId == 0;
+        btn_fromate2update.Visible = btnDeleteStud.Visible = appId > 0;
+        tabpanel2.Visible = true;
+        TabContainer1.ActiveTabIndex = 0;
         popaddnewF2.Visible = true;
+    }
+
+    // The qualifying-exam parts of the chosen course's level: HSC marks for UG, the UG
+    // degree's details and marks for PG.
+    private void ShowQualifyingParts() {
+        bool pg = Convert.ToString(DAccess.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", ddl_courseone.SelectedValue)) == "PG";
+        pgtable.Visible = pgaddmark.Visible = UgGrid.Visible = GridView_mphil.Visible = btn_addrows.Visible = pgmarkvalue.Visible = pgnewmark.Visible = pg;
+        ugsubgrid.Visible = btnugaddrows.Visible = !pg;
+    }
+
+    // The "other" boxes of chosen "Others" answers and the details of the chosen referral show;
+    // the page script that did this in the browser is not part of the page.
+    private void ShowFormat2Choices() {
+        foreach (string[] pair in OtherBoxes) {
+            TextBox box = (TextBox)FieldControl(pair[1]);
+            box.Style["display"] = ((ListControl)FieldControl(pair[0])).SelectedValue.ToUpperInvariant() == "OTHERS" || box.Text.Length > 0 ? "block" : "none";
+        }
+        divReferStaff.Style["display"] = rblReferredBy.SelectedIndex == 1 ? "block" : "none";
+        divReferStudent.Style["display"] = rblReferredBy.SelectedIndex == 2 ? "block" : "none";
+        divReferOther.Style["display"] = rblReferredBy.SelectedIndex == 3 ? "block" : "none";
+    }
+
+    // After every control's PreRender, so that a form opened from a report row is included.
+    protected override void OnPreRenderComplete(EventArgs e) {
+        base.OnPreRenderComplete(e);
+        if (popaddnewF2.Visible) ShowFormat2Choices();
+    }
+
+    // Mono checks a radio group's posted value even when none of its buttons is chosen (the
+    // form's Same9 and samegrade groups start so); registering each shown group with no value
+    // lets such a form post back, as it does on .NET.
+    protected override void Render(HtmlTextWriter writer) {
+        RegisterRadioGroups(this);
+        base.Render(writer);
+    }
+
+    private void RegisterRadioGroups(Control parent) {
+        foreach (Control c in parent.Controls) {
+            RadioButton radio = c as RadioButton;
+            if (radio != null && radio.Visible && radio.GroupName.Length > 0)
+                ClientScript.RegisterForEventValidation(radio.UniqueID.Substring(0, radio.UniqueID.LastIndexOf('$') + 1) + radio.GroupName);
+            if (c.Visible) RegisterRadioGroups(c);
+        }
+    }
+
+    protected void ddl_college_OnSelectedIndexChanged(object sender, EventArgs e) {
+        Bind(ddl_courseone, Branches(ddl_college.SelectedValue, null, null), "Select");
+        ddl_courseone_OnSelectedIndexChanged(sender, e);
+    }
+
+    // A course chosen for a new application proposes the college's next free number and lets
+    // it be changed.
+    protected void ddl_courseone_OnSelectedIndexChanged(object sender, EventArgs e) {
+        ShowQualifyingParts();
+        if (AppId > 0) return;
+        txt_appfromno.Enabled = ddl_courseone.SelectedValue.Length > 0;
+        if (!txt_appfromno.Enabled) return;
+        string acr = Convert.ToString(DAccess.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", ddl_college.SelectedValue));
+        int n = Convert.ToInt32(DAccess.Scalar("SELECT COUNT(*) FROM applicant WHERE college_code = @p0", ddl_college.SelectedValue)) + 1;
+        while (AppNoTaken(acr + n, 0)) n++;
+        txt_appfromno.Text = acr + n;
+    }
+
+    protected void txt_appfromno_TextChanged(object sender, EventArgs e) {
+        if (AppNoTaken(txt_appfromno.Text.Trim(), AppId)) {
+            Warn("Application No " + txt_appfromno.Text.Trim() + " already exists");
+            txt_appfromno.Text = "";
+        }
+    }
+
+    // A management seat takes no quota.
+    protected void ddseattype_change(object sender, EventArgs e) {
+        ddl_quata.Enabled = ddl_seattype2.SelectedValue != "Management";
+        if (!ddl_quata.Enabled) {
+            ddl_quata.ClearSelection();
+            txt_quata.Text = "";
+        }
+    }
+
+    // An Aadhaar number already stored lists the students who have it.
+    protected void txtAadharcardno(object sender, EventArgs e) {
+        string aadhaar = txt_Aadharcardno.Text.Trim();
+        if (aadhaar.Length == 0) return;
+        DataTable students = DAccess.Select("SELECT r.roll_no AS [Roll No], r.stud_name AS [Name], ci.collname AS [College], r.batch_year AS [Batch], r.mobile AS [Mobile]"
+            + " FROM registration r LEFT JOIN collinfo ci ON ci.college_code = r.college_code WHERE r.aadhaar = @p0"
+            + " UNION ALL SELECT a.app_no, a.stud_name, ci.collname, a.batch_year, a.mobile FROM applicant a LEFT JOIN collinfo ci ON ci.college_code = a.college_code"
+            + " WHERE a.aadhaar = @p0 AND a.app_id <> @p1", aadhaar, AppId);
+        if (students.Rows.Count > 0) ShowAlreadyRegistered(students);
+    }
+
+    protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e) {
+        (TabContainer1.ActiveTabIndex == 0 ? (Control)txt_FName_app : txtExservRank).Focus();
+    }
+
+    // The age in whole years on the day, from a dd/MM/yyyy date of birth.
+    private static string Age(string dob) {
+        DateTime born;
+        if (!ParseDate(dob, out born)) return "";
+        int age = DateTime.Today.Year - born.Year;
+        if (born.AddYears(age) > DateTime.Today) age--;
+        return age.ToString();
+    }
+
+    private void SaveFormat2() {
+        if (ddl_courseone.SelectedValue.Length == 0 || txt_appfromno.Text.Trim().Length == 0 || txt_FName_app.Text.Trim().Length == 0) {
+            Warn("Choice 1, Application No and First Name required");
+            return;
+        }
+        if (AppNoTaken(txt_appfromno.Text.Trim(), AppId)) {
+            ShowAlertError("Application No " + txt_appfromno.Text.Trim() + " already exists");
+            return;
+        }
+        txt_age.Text = Age(txt_dob.Text).Length > 0 ? Age(txt_dob.Text) : txt_age.Text;
+        bool isNew = AppId == 0;
+        Dictionary<string, string> values = ReadForm(Format2Core, Format2Fields);
+        if (isNew) values["semester"] = "1";
+        StoreApplication(2, values);
+        popaddnewF2.Visible = false;
+        RefreshReport();
+        Alert(isNew ? "Saved Successfully" : "Updated Successfully");
+    }
+
+    protected void btnstept3_click(object sender, EventArgs e) {
+        SaveFormat2();
+    }
+
+    protected void btn_fromate2update_click(object sender, EventArgs e) {
+        SaveFormat2();
+    }
+
+    protected void btnExit2_Click(object sender, EventArgs e) {
+        popaddnewF2.Visible = false;
+        AppId = 0;
+        PendingPhotos.Clear();
+    }
+
+    protected void btn_popupclose2_Click(object sender, ImageClickEventArgs e) {
+        btnExit2_Click(sender, e);
+    }
+
+    protected void btnDelete_Click(object sender, EventArgs e) {
+        surediv.Visible = true;
+    }
+
+    protected void btn_sureyes_Click(object sender, EventArgs e) {
+        DeleteApplication(AppId);
+        surediv.Visible = false;
+        btnExit2_Click(sender, e);
+        RefreshReport();
+        Alert("Deleted Successfully");
+    }
+
+    protected void btn_sureno_Click(object sender, EventArgs e) {
+        surediv.Visible = false;
     }
 
     protected void addAcaDetails(object sender, EventArgs e) {
@@ -883,18 +1125,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void btn_addcertificate_Click(object sender, EventArgs e) {
-    }
-
-    protected void btn_fromate2update_click(object sender, EventArgs e) {
-    }
-
-    protected void btn_popupclose2_Click(object sender, ImageClickEventArgs e) {
-    }
-
-    protected void btn_sureno_Click(object sender, EventArgs e) {
-    }
-
-    protected void btn_sureyes_Click(object sender, EventArgs e) {
     }
 
     protected void btn_upload_Click(object sender, EventArgs e) {
@@ -912,13 +1142,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void btnBnkClear_Click(object sender, EventArgs e) {
     }
 
-    protected void btnDelete_Click(object sender, EventArgs e) {
-    }
-
     protected void Btndownloadfather_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnExit2_Click(object sender, EventArgs e) {
     }
 
     protected void btnexit_Click(object sender, EventArgs e) {
@@ -960,9 +1184,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void BtnsaveStud_Click(object sender, EventArgs e) {
     }
 
-    protected void btnstept3_click(object sender, EventArgs e) {
-    }
-
     protected void btnstuph_Click(object sender, EventArgs e) {
     }
 
@@ -987,13 +1208,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void closeRelation(object sender, EventArgs e) {
     }
 
-    protected void ddl_college_OnSelectedIndexChanged(object sender, EventArgs e) {
-    }
-
     protected void ddl_collegeRel_SelectedIndexchange(object sender, EventArgs e) {
-    }
-
-    protected void ddl_courseone_OnSelectedIndexChanged(object sender, EventArgs e) {
     }
 
     protected void ddlcollege2_SelectedIndexChanged(object sender, EventArgs e) {
@@ -1009,9 +1224,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void ddlRelType_indexchange(object sender, EventArgs e) {
-    }
-
-    protected void ddseattype_change(object sender, EventArgs e) {
     }
 
     protected void Fp_Enquery_SelectedIndexChanged(object sender, EventArgs e) {
@@ -1045,15 +1257,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void openRelation(object sender, EventArgs e) {
-    }
-
-    protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e) {
-    }
-
-    protected void txt_appfromno_TextChanged(object sender, EventArgs e) {
-    }
-
-    protected void txtAadharcardno(object sender, EventArgs e) {
     }
 
     protected void txtfromdate_TextChanged(object sender, EventArgs e) {

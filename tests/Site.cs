@@ -144,7 +144,7 @@ public sealed class Browser {
     private Browser Send(Dictionary<string, string> f, Dictionary<string, Tuple<string, byte[]>> files) {
         HttpContent content;
         if (files == null) {
-            content = new FormUrlEncodedContent(f);
+            content = new StringContent(string.Join("&", f.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
         } else {
             MultipartFormDataContent m = new MultipartFormDataContent();
             foreach (KeyValuePair<string, string> p in f) m.Add(new StringContent(p.Value), p.Key);

@@ -1,0 +1,101 @@
+using System.Linq;
+using Xunit;
+
+[Collection("site")]
+public class Format2Tests {
+    private readonly Site site;
+    public Format2Tests(Site site) { this.site = site; }
+
+    // A new format-2 application typed into both tabs; returns its number.
+    public static string AddFormat2(Browser b, string first, string aadhaar) {
+        b.Set("ddlAppFormat", "2").PostBack("ddlAppFormat").Click("btn_addnew");
+        b.Set("ddl_courseone", "3").PostBack("ddl_courseone");
+        string appNo = b.Value("txt_appfromno");
+        b.Set("txt_FName_app", first).Set("txt_LName_app", "K").Set("txt_parentsname", "Kannan").Set("txt_mothername", "Latha")
+            .Set("txt_fathercontactno", "9443311111").Set("ddlsex2", "Female").Set("txt_dob", "05/06/2008").Set("ddlreligion", "CHRISTIAN")
+            .Set("ddlsubreligion", "Catholic").Set("ddlcoummunity", "MBC").Set("ddl_seattype2", "Government").Set("txt_Aadharcardno", aadhaar)
+            .Set("txt_caddress1", "4 Church Street").Set("ddlcstate", "Others").Set("txt_cotherstate", "Goa").Set("txt_board", "STATE BOARD")
+            .Choose("rblReferredBy", "Referred By Staff").Set("txtname_staff", "S002")
+            .Choose("Same1", "rdbexy").Set("txtExservRank", "12").Set("rblInsurance", "Yes").Set("txtInsureAmt", "50000").Set("ddlPartLang2", "Hindi");
+        b.Click("btnstept3");
+        Assert.Equal("Saved Successfully", b.Text("lbl_alert"));
+        return appNo;
+    }
+
+    private static Browser Open(Browser b, string appNo) {
+        b.Click("btn_errorclose").Set("ddlAppFormat", "2").Set("txt_searchappno", appNo).PostBack("txt_searchappno");
+        return b.PostBack("Fpspread1", "0,2");
+    }
+
+    [Fact]
+    public void ANewApplicationIsSavedListedAndOpensWithEveryValue() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Mercy", "555566667777");
+        Assert.StartsWith("SJC", appNo);
+        Open(b, appNo);
+        Assert.True(b.Has("btn_fromate2update") && b.Has("btnDeleteStud") && !b.Has("btnstept3"));
+        Assert.Equal("Mercy", b.Value("txt_FName_app"));
+        Assert.Equal("Catholic", b.Value("ddlsubreligion"));
+        Assert.Equal("Goa", b.Value("txt_cotherstate"));
+        Assert.Contains("display:block", b.Element("txt_cotherstate").Replace(" ", ""));
+        Assert.Equal("Referred By Staff", b.Value("rblReferredBy"));
+        Assert.Equal("S002", b.Value("txtname_staff"));
+        Assert.Equal("rdbexy", b.Value("Same1"));
+        Assert.Equal("12", b.Value("txtExservRank"));
+        Assert.Equal("Yes", b.Value("rblInsurance"));
+        Assert.Equal("50000", b.Value("txtInsureAmt"));
+        Assert.Equal("Hindi", b.Value("ddlPartLang2"));
+        Assert.Equal((System.DateTime.Today.Year - 2008 - (new System.DateTime(System.DateTime.Today.Year, 6, 5) > System.DateTime.Today ? 1 : 0)).ToString(), b.Value("txt_age"));
+    }
+
+    [Fact]
+    public void AnUpdateOnEachTabIsKept() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Update", "");
+        Open(b, appNo).Set("txt_mothername", "Revathi").Set("txtInsureAmt", "75000").Click("btn_fromate2update");
+        Assert.Equal("Updated Successfully", b.Text("lbl_alert"));
+        Open(b, appNo);
+        Assert.Equal("Revathi", b.Value("txt_mothername"));
+        Assert.Equal("75000", b.Value("txtInsureAmt"));
+        Assert.Equal("Mother Name", b.Rows("Fpspread1")[0][9]);
+        Assert.Equal("Revathi", b.Rows("Fpspread1")[1][9]);
+    }
+
+    [Fact]
+    public void DeleteNeedsYesAndNoKeepsIt() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Remove", "");
+        Open(b, appNo).Click("btnDeleteStud");
+        Assert.True(b.Has("surediv"));
+        b.Click("btn_no");
+        Assert.False(b.Has("surediv"));
+        b.Click("btnDeleteStud").Click("btn_yes");
+        Assert.Equal("Deleted Successfully", b.Text("lbl_alert"));
+        Assert.False(b.Has("popaddnewF2"));
+        b.Set("txt_searchappno", appNo).PostBack("txt_searchappno");
+        Assert.Equal("No Records Found", b.Text("lbl_norec"));
+    }
+
+    [Fact]
+    public void AUsedNumberIsRefusedAndAUsedAadhaarListsItsStudents() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Owner", "");
+        b.Click("btn_errorclose").Click("btn_addnew").Set("ddl_courseone", "1").PostBack("ddl_courseone");
+        b.Set("txt_appfromno", appNo).PostBack("txt_appfromno");
+        Assert.Equal("Application No " + appNo + " already exists", b.Text("lblalert"));
+        Assert.Equal("", b.Value("txt_appfromno"));
+        b.Click("btn_alertclose").Set("txt_Aadharcardno", "111122223333").PostBack("txt_Aadharcardno");
+        Assert.Contains("Anitha M", b.Text("Alreadyregstudent_grid"));
+    }
+
+    [Fact]
+    public void TheTabsSwitchAndTheHiddenTabIsNotShown() {
+        Browser b = new Browser(site).Open();
+        Assert.False(b.Has("TabContainer1"));
+        b.Set("ddlAppFormat", "2").PostBack("ddlAppFormat").Click("btn_addnew");
+        Assert.Equal(new[] { "Personal Details", "Additional Information" }, System.Text.RegularExpressions.Regex.Matches(b.Element("TabContainer1_header"), "ajax__tab_tab[^>]*>([^<]*)<").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
+        b.Set("TabContainer1", "1").PostBack("TabContainer1");
+        Assert.Contains("data-tab=\"1\" class=\"ajax__tab_outer ajax__tab_active\"", b.Html);
+        Assert.Contains("display:block;", b.Element("tabpanel2").Substring(0, 200));
+    }
+}
