@@ -954,6 +954,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             txt_appliaddate.Text = DateTime.Today.ToString("dd/MM/yyyy");
         }
         ShowQualifyingParts();
+        LoadMarks();
+        btn_addcertificate.Visible = appId > 0;
+        div_cer.Visible = Div3.Visible = false;
         btnstept3.Visible = appId == 0;
         btn_fromate2update.Visible = btnDeleteStud.Visible = appId > 0;
         tabpanel2.Visible = true;
@@ -964,9 +967,15 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // The qualifying-exam parts of the chosen course's level: HSC marks for UG, the UG
     // degree's details and marks for PG.
     private void ShowQualifyingParts() {
-        bool pg = Convert.ToString(DAccess.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", ddl_courseone.SelectedValue)) == "PG";
+        bool pg = PgLevel = Convert.ToString(DAccess.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", ddl_courseone.SelectedValue)) == "PG";
         pgtable.Visible = pgaddmark.Visible = UgGrid.Visible = GridView_mphil.Visible = btn_addrows.Visible = pgmarkvalue.Visible = pgnewmark.Visible = pg;
         ugsubgrid.Visible = btnugaddrows.Visible = !pg;
+    }
+
+    // Whether the open application's course is a PG one.
+    private bool PgLevel {
+        get { return (bool?)ViewState["PgLevel"] ?? false; }
+        set { ViewState["PgLevel"] = value; }
     }
 
     // The "other" boxes of chosen "Others" answers and the details of the chosen referral show;
@@ -985,6 +994,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected override void OnPreRenderComplete(EventArgs e) {
         base.OnPreRenderComplete(e);
         if (popaddnewF2.Visible) ShowFormat2Choices();
+        if (popaddnewF2.Visible && Div3.Visible) ShowStoredDocuments();
     }
 
     // Mono checks a radio group's posted value even when none of its buttons is chosen (the
@@ -1072,10 +1082,12 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             return;
         }
         txt_age.Text = Age(txt_dob.Text).Length > 0 ? Age(txt_dob.Text) : txt_age.Text;
+        ShowTotals();
         bool isNew = AppId == 0;
         Dictionary<string, string> values = ReadForm(Format2Core, Format2Fields);
         if (isNew) values["semester"] = "1";
         StoreApplication(2, values);
+        SaveMarks();
         popaddnewF2.Visible = false;
         RefreshReport();
         Alert(isNew ? "Saved Successfully" : "Updated Successfully");
@@ -1115,6 +1127,240 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         surediv.Visible = false;
     }
 
+    // ---- Marks grids of the format-2 form ----
+
+    // Each grid's columns in app_marks and the row control that holds them (a label for the
+    // bound caption column).
+    private static readonly string[][] UgMarks = { new[] { "semester", "lblsem" }, new[] { "subject", "txt_ugsubject" }, new[] { "regno", "txt_ugregno" },
+        new[] { "marks", "txt_ugmagrs" }, new[] { "grade", "txt_ug_grade" }, new[] { "maximark", "txt_rg_max" }, new[] { "passmonth", "txt_ugmonth" },
+        new[] { "passyear", "txt_ugyear" }, new[] { "noofatm", "txt_ugnoofattmpts" } };
+    private static readonly string[][] SubMarks = { new[] { "Type", "lblsno" }, new[] { "subject", "txt_subsubject567" }, new[] { "regno", "txt_subugregno" },
+        new[] { "marks", "txt_subugmagrs" }, new[] { "grade", "txt_subug_grade" }, new[] { "maximark", "txt_subug_max" }, new[] { "passmonth", "txt_subugmonth" },
+        new[] { "passyear", "txt_subugyear" }, new[] { "noofatm", "txt_subugnoofattmpts" } };
+    private static readonly string[][] PgMarks = { new[] { "sno", "lblsem" }, new[] { "subject", "txt_pgsubject" }, new[] { "regno", "txt_pgregno" },
+        new[] { "code", "txt_pgcode" }, new[] { "internal", "txt_inter" }, new[] { "external", "txt_exter" }, new[] { "marks", "txt_marks" },
+        new[] { "grade", "txt_Grade" }, new[] { "passmonth", "txt_pgmonth" }, new[] { "passyear", "txt_pgyear" }, new[] { "maximark", "txt_maximum_marks" } };
+
+    private static DataTable MarksTable(string[][] map) {
+        DataTable t = new DataTable();
+        foreach (string[] c in map) t.Columns.Add(c[0]);
+        return t;
+    }
+
+    // The rows of a grid as typed.
+    private static DataTable ReadGrid(GridView grid, string[][] map) {
+        DataTable t = MarksTable(map);
+        foreach (GridViewRow row in grid.Rows) {
+            DataRow r = t.NewRow();
+            foreach (string[] c in map) {
+                Control box = row.FindControl(c[1]);
+                r[c[0]] = box is TextBox ? ((TextBox)box).Text.Trim() : ((Label)box).Text;
+            }
+            t.Rows.Add(r);
+        }
+        return t;
+    }
+
+    // Puts a row's stored values into its boxes; the bound columns fill themselves.
+    private static void FillRow(GridViewRow row, string[][] map) {
+        DataRowView item = row.DataItem as DataRowView;
+        if (row.RowType != DataControlRowType.DataRow || item == null) return;
+        foreach (string[] c in map) {
+            TextBox box = row.FindControl(c[1]) as TextBox;
+            if (box != null) box.Text = Convert.ToString(item[c[0]]);
+        }
+    }
+
+    private void BindGrid(GridView grid, DataTable rows) {
+        grid.DataSource = rows;
+        grid.DataBind();
+        if (grid == ugsubgrid) {
+            foreach (GridViewRow row in ugsubgrid.Rows) FillRow(row, SubMarks);
+            ShowTotals();
+        }
+    }
+
+    // "Generate": one UgGrid row per semester; rows already typed keep their values.
+    protected void btnGrid_OnClick(object sender, EventArgs e) {
+        int semesters;
+        if (!int.TryParse(txtTotSem.Text.Trim(), out semesters) || semesters < 1) {
+            Warn("Please enter the number of semesters");
+            return;
+        }
+        DataTable rows = ReadGrid(UgGrid, UgMarks);
+        while (rows.Rows.Count > semesters) rows.Rows.RemoveAt(rows.Rows.Count - 1);
+        while (rows.Rows.Count < semesters) rows.Rows.Add("Semester " + (rows.Rows.Count + 1));
+        BindGrid(UgGrid, rows);
+    }
+
+    protected void ugbindgrid_Bound(object sender, GridViewRowEventArgs e) {
+        FillRow(e.Row, UgMarks);
+    }
+
+    protected void uggridDatabound(object sender, EventArgs e) {
+        ShowTotals();
+    }
+
+    // Commands from UgGrid rows come with the rows as typed, which are kept before they act.
+    protected void uggirdrowcommand(object sender, GridViewCommandEventArgs e) {
+        ViewState["UgRows"] = ReadGrid(UgGrid, UgMarks);
+    }
+
+    protected void GridView_mphil_Bound(object sender, GridViewRowEventArgs e) {
+        FillRow(e.Row, PgMarks);
+    }
+
+    protected void GridView_mphil_DataBound(object sender, EventArgs e) {
+        ShowTotals();
+    }
+
+    // Delete reaches RowCommand first: the rows as typed are kept for RowDeleting.
+    protected void GridView_mphil_Rowcommand(object sender, GridViewCommandEventArgs e) {
+        ViewState["PgRows"] = ReadGrid(GridView_mphil, PgMarks);
+    }
+
+    protected void GridView_mphil_OnRowDeleting(object sender, GridViewDeleteEventArgs e) {
+        DataTable rows = (DataTable)ViewState["PgRows"] ?? ReadGrid(GridView_mphil, PgMarks);
+        rows.Rows.RemoveAt(e.RowIndex);
+        Renumber(rows);
+        BindGrid(GridView_mphil, rows);
+    }
+
+    private static void Renumber(DataTable rows) {
+        for (int i = 0; i < rows.Rows.Count; i++) rows.Rows[i]["sno"] = (i + 1).ToString();
+    }
+
+    protected void btn_addrows_Click(object sender, EventArgs e) {
+        DataTable rows = ReadGrid(GridView_mphil, PgMarks);
+        rows.Rows.Add();
+        Renumber(rows);
+        BindGrid(GridView_mphil, rows);
+    }
+
+    // A new language or subject row: the language, English, then the subjects.
+    protected void btnugaddrows_Click(object sender, EventArgs e) {
+        DataTable rows = ReadGrid(ugsubgrid, SubMarks);
+        int n = rows.Rows.Count;
+        rows.Rows.Add(n == 0 ? "Language" : n == 1 ? "English" : "Subject " + (n - 1));
+        BindGrid(ugsubgrid, rows);
+    }
+
+    protected void ugsubgrid_RowDeleting(object sender, GridViewDeleteEventArgs e) {
+        DataTable rows = ReadGrid(ugsubgrid, SubMarks);
+        rows.Rows.RemoveAt(e.RowIndex);
+        BindGrid(ugsubgrid, rows);
+    }
+
+    private static double? Number(string text) {
+        double v;
+        return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out v) ? v : (double?)null;
+    }
+
+    // A percentage shown whole when it is whole, else to three places when its fraction has more
+    // than one digit.
+    private static string Percent(double secured, double maximum) {
+        double p = secured * 100 / maximum;
+        string fraction = (p % 1).ToString(CultureInfo.InvariantCulture);
+        return p % 1 == 0 ? p.ToString(CultureInfo.InvariantCulture) : fraction.Length > 3 ? p.ToString("0.000", CultureInfo.InvariantCulture) : p.ToString(CultureInfo.InvariantCulture);
+    }
+
+    // The marks secured, the maximum and the percentage over the rows of the shown grids, and
+    // each Part's percentage.
+    private void ShowTotals() {
+        double secured = 0, maximum = 0;
+        foreach (DataTable rows in PgLevel ? new[] { ReadGrid(UgGrid, UgMarks), ReadGrid(GridView_mphil, PgMarks) } : new[] { ReadGrid(ugsubgrid, SubMarks) }) {
+            foreach (DataRow r in rows.Rows) {
+                secured += Number(Convert.ToString(r["marks"])) ?? 0;
+                maximum += Number(Convert.ToString(r["maximark"])) ?? 0;
+            }
+        }
+        txt_totalmark.Text = secured.ToString(CultureInfo.InvariantCulture);
+        avgtext.Text = maximum.ToString(CultureInfo.InvariantCulture);
+        txt_percentage.Text = maximum > 0 ? Percent(secured, maximum) : "";
+        for (int part = 1; part <= 5; part++) {
+            double? got = Number(((TextBox)FieldControl("txt_SecMrk" + part)).Text), of = Number(((TextBox)FieldControl("txt_maxmark" + part)).Text);
+            if (got.HasValue && of > 0) ((TextBox)FieldControl("txt_avg" + part)).Text = Percent(got.Value, of.Value);
+        }
+    }
+
+    private void SaveMarks() {
+        DAccess.Execute("DELETE FROM app_marks WHERE app_id = @p0", AppId);
+        foreach (object[] g in new[] { new object[] { "ug", UgGrid, UgMarks }, new object[] { "sub", ugsubgrid, SubMarks }, new object[] { "pg", GridView_mphil, PgMarks } }) {
+            string[][] stored = ((string[][])g[2]).Where(c => c[0] != "sno").ToArray();
+            DataTable rows = ReadGrid((GridView)g[1], (string[][])g[2]);
+            for (int i = 0; i < rows.Rows.Count; i++) {
+                List<object> args = new List<object> { AppId, g[0], i + 1 };
+                args.AddRange(stored.Select(c => rows.Rows[i][c[0]]));
+                DAccess.Execute("INSERT INTO app_marks (app_id, grid, row_no, " + string.Join(", ", stored.Select(c => c[0].ToLowerInvariant())) + ") VALUES ("
+                    + string.Join(", ", args.Select((a, k) => "@p" + k)) + ")", args.ToArray());
+            }
+        }
+    }
+
+    private void LoadMarks() {
+        BindGrid(UgGrid, DAccess.Select("SELECT " + string.Join(", ", UgMarks.Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'ug' ORDER BY row_no", AppId));
+        BindGrid(ugsubgrid, DAccess.Select("SELECT type AS Type, " + string.Join(", ", SubMarks.Skip(1).Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'sub' ORDER BY row_no", AppId));
+        BindGrid(GridView_mphil, DAccess.Select("SELECT row_no AS sno, " + string.Join(", ", PgMarks.Skip(1).Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'pg' ORDER BY row_no", AppId));
+    }
+
+    // ---- Certificates and documents of the format-2 form ----
+
+    private static readonly string[] Documents = { "Communityupload", "sportupload", "differentlyabledupload", "exupload", "marksheetupload", "sslcupload", "studentproof", "fatherProof", "photoupload" };
+
+    // The certificate list with what is stored for the application: Dummy1 its name (with the
+    // stored file), Dummy2 its code, Dummy3 and Dummy4 the original and duplicate marks.
+    private void BindCertificates() {
+        GV1.DataSource = DAccess.Select("SELECT c.cert_name || IFNULL(' (' || a.file_name || ')', '') AS Dummy1, c.cert_code AS Dummy2, IFNULL(a.original, 0) AS Dummy3,"
+            + " IFNULL(a.duplicate, 0) AS Dummy4, a.cert_no FROM certificate c LEFT JOIN app_certificate a ON a.cert_code = c.cert_code AND a.app_id = @p0 ORDER BY c.cert_code", AppId);
+        GV1.DataBind();
+    }
+
+    protected void btn_addcertificate_Click(object sender, EventArgs e) {
+        BindCertificates();
+        div_cer.Visible = Div3.Visible = true;
+    }
+
+    protected void OnRowDataBound_gv1(object sender, GridViewRowEventArgs e) {
+        if (e.Row.RowType != DataControlRowType.DataRow) return;
+        ((CheckBox)e.Row.FindControl("chk_orginal")).Checked = ((Label)e.Row.FindControl("Label1")).Text == "1";
+        ((CheckBox)e.Row.FindControl("chk_Duplicate")).Checked = ((Label)e.Row.FindControl("Label2")).Text == "1";
+        ((TextBox)e.Row.FindControl("txt_certificate")).Text = Convert.ToString(((DataRowView)e.Row.DataItem)["cert_no"]);
+    }
+
+    // Stores each certificate's marks, number and file, and the documents of Div3; nothing is
+    // stored when no file is chosen.
+    protected void btn_upload_Click(object sender, EventArgs e) {
+        List<FileUpload> files = Documents.Select(d => (FileUpload)FieldControl(d)).Concat(GV1.Rows.Cast<GridViewRow>().Select(r => (FileUpload)r.FindControl("file_uplod"))).ToList();
+        if (!files.Any(f => f.HasFile)) {
+            Warn("Please choose a file to upload");
+            return;
+        }
+        foreach (GridViewRow row in GV1.Rows) {
+            FileUpload file = (FileUpload)row.FindControl("file_uplod");
+            string code = ((Label)row.FindControl("lbl_certval")).Text;
+            object[] old = DAccess.Select("SELECT file_name, file FROM app_certificate WHERE app_id = @p0 AND cert_code = @p1", AppId, code).Rows.Cast<DataRow>().Select(r => r.ItemArray).FirstOrDefault();
+            DAccess.Execute("DELETE FROM app_certificate WHERE app_id = @p0 AND cert_code = @p1", AppId, code);
+            DAccess.Execute("INSERT INTO app_certificate VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", AppId, code, ((CheckBox)row.FindControl("chk_orginal")).Checked ? 1 : 0,
+                ((CheckBox)row.FindControl("chk_Duplicate")).Checked ? 1 : 0, ((TextBox)row.FindControl("txt_certificate")).Text.Trim(),
+                file.HasFile ? file.FileName : old == null ? null : old[0], file.HasFile ? file.FileBytes : old == null ? null : old[1]);
+        }
+        foreach (string d in Documents) {
+            FileUpload file = (FileUpload)FieldControl(d);
+            if (!file.HasFile) continue;
+            DAccess.Execute("DELETE FROM app_document WHERE app_id = @p0 AND kind = @p1", AppId, d);
+            DAccess.Execute("INSERT INTO app_document VALUES (@p0, @p1, @p2, @p3)", AppId, d, file.FileName, file.FileBytes);
+        }
+        BindCertificates();
+        Alert("Files Uploaded Successfully");
+    }
+
+    // After the document uploads, the files stored for them.
+    private void ShowStoredDocuments() {
+        string stored = string.Join(", ", DAccess.Select("SELECT kind, file_name FROM app_document WHERE app_id = @p0 ORDER BY kind", AppId).Rows.Cast<DataRow>()
+            .Select(r => HttpUtility.HtmlEncode(r["kind"] + ": " + r["file_name"])));
+        if (stored.Length > 0) Div3.Controls.Add(new LiteralControl("<div class=\"storedfiles\">Stored: " + stored + "</div>"));
+    }
+
     protected void addAcaDetails(object sender, EventArgs e) {
     }
 
@@ -1122,12 +1368,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void addRelDetails(object sender, EventArgs e) {
-    }
-
-    protected void btn_addcertificate_Click(object sender, EventArgs e) {
-    }
-
-    protected void btn_upload_Click(object sender, EventArgs e) {
     }
 
     protected void btnAcaClear_Click(object sender, EventArgs e) {
@@ -1146,9 +1386,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void btnexit_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnGrid_OnClick(object sender, EventArgs e) {
     }
 
     protected void btnQ_Click(object sender, EventArgs e) {
@@ -1229,25 +1466,10 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void Fp_Enquery_SelectedIndexChanged(object sender, EventArgs e) {
     }
 
-    protected void GridView_mphil_Bound(object sender, GridViewRowEventArgs e) {
-    }
-
-    protected void GridView_mphil_DataBound(object sender, EventArgs e) {
-    }
-
-    protected void GridView_mphil_OnRowDeleting(object sender, GridViewDeleteEventArgs e) {
-    }
-
-    protected void GridView_mphil_Rowcommand(object sender, GridViewCommandEventArgs e) {
-    }
-
     protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e) {
     }
 
     protected void lbkBtn_studphoto_Click(object sender, EventArgs e) {
-    }
-
-    protected void OnRowDataBound_gv1(object sender, GridViewRowEventArgs e) {
     }
 
     protected void openAcademic(object sender, EventArgs e) {
@@ -1265,21 +1487,4 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void txttodate_TextChanged(object sender, EventArgs e) {
     }
 
-    protected void ugbindgrid_Bound(object sender, GridViewRowEventArgs e) {
-    }
-
-    protected void uggirdrowcommand(object sender, GridViewCommandEventArgs e) {
-    }
-
-    protected void uggridDatabound(object sender, EventArgs e) {
-    }
-
-    protected void btnugaddrows_Click(object sender, EventArgs e) {
-    }
-
-    protected void btn_addrows_Click(object sender, EventArgs e) {
-    }
-
-    protected void ugsubgrid_RowDeleting(object sender, GridViewDeleteEventArgs e) {
-    }
 }

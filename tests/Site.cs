@@ -94,6 +94,29 @@ public sealed class Browser {
 
     public Browser Set(string id, string value) { Form[Name(id)] = value; return this; }
 
+    // The form names of a control repeated in the rows of a grid, in row order.
+    public List<string> Names(string id) {
+        return Regex.Matches(Html, "name=\"([^\"]*\\$" + Regex.Escape(id) + ")\"").Cast<Match>().Select(m => HttpUtility.HtmlDecode(m.Groups[1].Value)).Distinct().ToList();
+    }
+
+    public Browser SetRow(string id, int row, string value) { Form[Names(id)[row]] = value; return this; }
+
+    public Browser TickRow(string id, int row, bool on) {
+        if (on) Form[Names(id)[row]] = "on"; else Form.Remove(Names(id)[row]);
+        return this;
+    }
+
+    // Follows the n-th link with the text inside an element, as a grid's Delete link.
+    public Browser ClickLink(string containerId, string text, int n) {
+        Match link = Regex.Matches(Element(containerId), "__doPostBack\\(&#39;([^&]*)&#39;,&#39;([^&]*)&#39;\\)\"[^>]*>" + Regex.Escape(text) + "<").Cast<Match>().ElementAt(n);
+        Dictionary<string, string> f = new Dictionary<string, string>(Form);
+        f["__EVENTTARGET"] = link.Groups[1].Value;
+        f["__EVENTARGUMENT"] = HttpUtility.HtmlDecode(link.Groups[2].Value);
+        return Send(f, null);
+    }
+
+    public string ValueRow(string id, int row) { return Form.TryGetValue(Names(id)[row], out string v) ? v : null; }
+
     public Browser Tick(string id, bool on) {
         string name = Name(id);
         Match input = Regex.Match(Html, "<input[^>]*name=\"" + Regex.Escape(name) + "\"[^>]*>");
@@ -148,7 +171,7 @@ public sealed class Browser {
         } else {
             MultipartFormDataContent m = new MultipartFormDataContent();
             foreach (KeyValuePair<string, string> p in f) m.Add(new StringContent(p.Value), p.Key);
-            foreach (KeyValuePair<string, Tuple<string, byte[]>> p in files) m.Add(new ByteArrayContent(p.Value.Item2), Name(p.Key), p.Value.Item1);
+            foreach (KeyValuePair<string, Tuple<string, byte[]>> p in files) m.Add(new ByteArrayContent(p.Value.Item2), p.Key.Contains("$") ? p.Key : Name(p.Key), p.Value.Item1);
             content = m;
         }
         return Read(client.PostAsync(site.Url, content).Result);
