@@ -956,7 +956,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         ShowQualifyingParts();
         LoadMarks();
         btn_addcertificate.Visible = appId > 0;
-        div_cer.Visible = Div3.Visible = false;
+        div_cer.Visible = Div3.Visible = popenquiry.Visible = panelphoto.Visible = false;
         btnstept3.Visible = appId == 0;
         btn_fromate2update.Visible = btnDeleteStud.Visible = appId > 0;
         tabpanel2.Visible = true;
@@ -1361,6 +1361,198 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         if (stored.Length > 0) Div3.Controls.Add(new LiteralControl("<div class=\"storedfiles\">Stored: " + stored + "</div>"));
     }
 
+    // ---- Enquiry lookup of the format-2 form ----
+
+    protected void btnQ_Click(object sender, EventArgs e) {
+        Bind(ddl_collegename2, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
+        Write(ddl_collegename2, ddl_college.SelectedValue);
+        ddlcollege2_SelectedIndexChanged(sender, e);
+        txtfromdate.Text = DateTime.Today.AddMonths(-1).ToString("dd/MM/yyyy");
+        txttodate.Text = DateTime.Today.ToString("dd/MM/yyyy");
+        lbl_error3.Visible = lbl_search3.Visible = Fp_Enquery.Visible = btn_save2.Visible = false;
+        popenquiry.Visible = true;
+    }
+
+    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e) {
+        popenquiry.Visible = false;
+    }
+
+    protected void ddlcollege2_SelectedIndexChanged(object sender, EventArgs e) {
+        FillChecks(cbldegree, cbdegree, txtdegree, DAccess.Select("SELECT course_name, course_id FROM course WHERE college_code = @p0 ORDER BY course_id", ddl_collegename2.SelectedValue), lbldegree.Text.Trim().Length > 0 ? lbldegree.Text : "Degree");
+    }
+
+    protected void cbdegree_checkedchange(object sender, EventArgs e) {
+        TickAll(cbldegree, cbdegree.Checked);
+        cbldegree_SelectedIndexChanged(sender, e);
+    }
+
+    protected void cbldegree_SelectedIndexChanged(object sender, EventArgs e) {
+        Summarize(cbldegree, cbdegree, txtdegree, lbldegree.Text.Trim().Length > 0 ? lbldegree.Text : "Degree");
+    }
+
+    // The enquiry dates are day first; a wrong or reversed range is reported in lbl_error3.
+    private bool EnquiryDates(out DateTime from, out DateTime to) {
+        to = DateTime.MinValue;
+        string error = !ParseDate(txtfromdate.Text, out from) || !ParseDate(txttodate.Text, out to) ? "Please enter the dates as dd/MM/yyyy"
+            : from > to ? "From date should not be greater than To date" : null;
+        lbl_error3.Text = error;
+        lbl_error3.Visible = error != null;
+        return error == null;
+    }
+
+    protected void txtfromdate_TextChanged(object sender, EventArgs e) {
+        DateTime from, to;
+        EnquiryDates(out from, out to);
+    }
+
+    protected void txttodate_TextChanged(object sender, EventArgs e) {
+        DateTime from, to;
+        EnquiryDates(out from, out to);
+    }
+
+    // Lists the enquiries of the college's ticked degrees in the date range.
+    protected void btnView_go_Click(object sender, EventArgs e) {
+        Fp_Enquery.Visible = btn_save2.Visible = lbl_search3.Visible = false;
+        DateTime from, to;
+        if (!EnquiryDates(out from, out to)) return;
+        List<object> args = new List<object> { ddl_collegename2.SelectedValue, from.ToString("yyyy-MM-dd"), to.ToString("yyyy-MM-dd") };
+        DataTable rows = DAccess.Select("SELECT e.enq_id, e.enq_no, e.enq_date, e.stud_name, e.parent_name, e.mobile, c.course_name || ' - ' || d.dept_name FROM enquiry e"
+            + " JOIN degree d ON d.degree_code = e.degree_code JOIN course c ON c.course_id = d.course_id WHERE e.college_code = @p0 AND e.enq_date BETWEEN @p1 AND @p2"
+            + " AND c.course_id IN (" + DAccess.In(Ticked(cbldegree), args) + ") ORDER BY e.enq_date, e.enq_id", args.ToArray());
+        if (rows.Rows.Count == 0) {
+            lbl_search3.Text = "No Records Found";
+            lbl_search3.Visible = true;
+            return;
+        }
+        FillSpread(Fp_Enquery, new[] { "Enquiry No", "Date", "Student Name", "Parent Name", "Mobile No", "Course" }, rows);
+        Fp_Enquery.Sheets[0].AutoPostBack = true;
+        Fp_Enquery.Visible = btn_save2.Visible = true;
+    }
+
+    // A spread with the columns given and one row per data row; the first data column is each
+    // row's key, kept as the first cell's tag.
+    private static void FillSpread(FpSpread spread, string[] columns, DataTable rows) {
+        SheetView sheet = spread.Sheets[0];
+        sheet.ColumnCount = columns.Length;
+        sheet.RowCount = rows.Rows.Count;
+        sheet.ActiveRow = -1;
+        for (int c = 0; c < columns.Length; c++) sheet.Columns[c].Label = columns[c];
+        for (int r = 0; r < rows.Rows.Count; r++) {
+            sheet.Cells[r, 0].Tag = Convert.ToString(rows.Rows[r][0]);
+            for (int c = 0; c < columns.Length; c++) sheet.Cells[r, c].Text = Convert.ToString(rows.Rows[r][c + 1]);
+        }
+    }
+
+    private bool enquiryCellClicked;
+
+    protected void Cell_Click(object sender, SpreadCommandEventArgs e) {
+        enquiryCellClicked = true;
+    }
+
+    // Bound to PreRender: after a click on an enquiry row, that enquiry is the one Ok takes.
+    protected void Fp_Enquery_SelectedIndexChanged(object sender, EventArgs e) {
+        if (!enquiryCellClicked) return;
+        enquiryCellClicked = false;
+        SheetView sheet = Fp_Enquery.Sheets[0];
+        ViewState["EnquiryId"] = sheet.Cells[sheet.ActiveRow, 0].Tag;
+    }
+
+    // Ok: the chosen enquiry's student goes into the application form.
+    protected void btnsav_Click(object sender, EventArgs e) {
+        DataTable found = DAccess.Select("SELECT * FROM enquiry WHERE enq_id = @p0", ViewState["EnquiryId"] ?? "");
+        if (found.Rows.Count == 0) {
+            lbl_error3.Text = "Please select an enquiry student";
+            lbl_error3.Visible = true;
+            return;
+        }
+        DataRow enquiry = found.Rows[0];
+        Write(ddl_college, Convert.ToString(enquiry["college_code"]));
+        ddl_college_OnSelectedIndexChanged(sender, e);
+        Write(ddl_courseone, Convert.ToString(enquiry["degree_code"]));
+        ddl_courseone_OnSelectedIndexChanged(sender, e);
+        Write(ddlbatch2, Convert.ToString(enquiry["batch_year"]));
+        txt_FName_app.Text = Convert.ToString(enquiry["stud_name"]);
+        txt_parentsname.Text = Convert.ToString(enquiry["parent_name"]);
+        txt_fathercontactno.Text = Convert.ToString(enquiry["mobile"]);
+        Write(ddlsex2, Convert.ToString(enquiry["sex"]));
+        Write(ddlreligion, Convert.ToString(enquiry["religion"]));
+        Write(ddlcoummunity, Convert.ToString(enquiry["community"]));
+        txt_Name_of_school.Text = Convert.ToString(enquiry["school_name"]);
+        popenquiry.Visible = false;
+    }
+
+    // ---- Photos of the student, father, mother and guardian ----
+
+    private void ShowPhotos() {
+        imgstudp.ImageUrl = PhotoUrl("student");
+        imgfatp.ImageUrl = PhotoUrl("father");
+        imgmotp.ImageUrl = PhotoUrl("mother");
+        imggurp.ImageUrl = PhotoUrl("guardian");
+    }
+
+    protected void lbkBtn_studphoto_Click(object sender, EventArgs e) {
+        lblphotoerr.Text = "";
+        ShowPhotos();
+        panelphoto.Visible = true;
+    }
+
+    // Keeps the chosen image (or its removal, with null) for the application; a stored
+    // application keeps it at once.
+    private void SetPhoto(string kind, byte[] image) {
+        PendingPhotos[kind] = image;
+        if (AppId > 0) SavePhotos();
+        ShowPhotos();
+    }
+
+    private void SavePhoto(FileUpload file, string kind) {
+        lblphotoerr.Text = "";
+        if (!file.HasFile || ImageType(file.FileBytes) == null) {
+            lblphotoerr.Text = "Please choose an image file (PNG, JPEG or GIF)";
+            return;
+        }
+        SetPhoto(kind, file.FileBytes);
+    }
+
+    protected void BtnsaveStud_Click(object sender, EventArgs e) {
+        SavePhoto(fulstudp, "student");
+    }
+
+    protected void btnrmvStud_Click(object sender, EventArgs e) {
+        SetPhoto("student", null);
+    }
+
+    protected void Btndownloadfather_Click(object sender, EventArgs e) {
+        SavePhoto(fulfatp, "father");
+    }
+
+    protected void btnrmvfather_Click(object sender, EventArgs e) {
+        SetPhoto("father", null);
+    }
+
+    protected void btnsavemother_Click(object sender, EventArgs e) {
+        SavePhoto(fulmp, "mother");
+    }
+
+    protected void btnrmvmother_Click(object sender, EventArgs e) {
+        SetPhoto("mother", null);
+    }
+
+    protected void Btnsavegau_Click(object sender, EventArgs e) {
+        SavePhoto(fulguar, "guardian");
+    }
+
+    protected void btnrmv_gua_Click(object sender, EventArgs e) {
+        SetPhoto("guardian", null);
+    }
+
+    protected void btnstuph_Click(object sender, EventArgs e) {
+        panelphoto.Visible = false;
+    }
+
+    protected void btnexit_Click(object sender, EventArgs e) {
+        panelphoto.Visible = false;
+    }
+
     protected void addAcaDetails(object sender, EventArgs e) {
     }
 
@@ -1382,58 +1574,10 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void btnBnkClear_Click(object sender, EventArgs e) {
     }
 
-    protected void Btndownloadfather_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnexit_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnQ_Click(object sender, EventArgs e) {
-    }
-
     protected void btnRelClear_Click(object sender, EventArgs e) {
     }
 
     protected void btnreldetupdater_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnrmv_gua_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnrmvfather_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnrmvmother_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnrmvStud_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnsav_Click(object sender, EventArgs e) {
-    }
-
-    protected void Btnsavegau_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnsavemother_Click(object sender, EventArgs e) {
-    }
-
-    protected void BtnsaveStud_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnstuph_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnView_go_Click(object sender, EventArgs e) {
-    }
-
-    protected void cbdegree_checkedchange(object sender, EventArgs e) {
-    }
-
-    protected void cbldegree_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
-    protected void Cell_Click(object sender, SpreadCommandEventArgs e) {
     }
 
     protected void closeAcademic(object sender, EventArgs e) {
@@ -1448,9 +1592,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void ddl_collegeRel_SelectedIndexchange(object sender, EventArgs e) {
     }
 
-    protected void ddlcollege2_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
     protected void ddldegRel_Indexchange(object sender, EventArgs e) {
     }
 
@@ -1463,15 +1604,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void ddlRelType_indexchange(object sender, EventArgs e) {
     }
 
-    protected void Fp_Enquery_SelectedIndexChanged(object sender, EventArgs e) {
-    }
-
-    protected void imagebtnpopclose1_Click(object sender, ImageClickEventArgs e) {
-    }
-
-    protected void lbkBtn_studphoto_Click(object sender, EventArgs e) {
-    }
-
     protected void openAcademic(object sender, EventArgs e) {
     }
 
@@ -1479,12 +1611,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void openRelation(object sender, EventArgs e) {
-    }
-
-    protected void txtfromdate_TextChanged(object sender, EventArgs e) {
-    }
-
-    protected void txttodate_TextChanged(object sender, EventArgs e) {
     }
 
 }
