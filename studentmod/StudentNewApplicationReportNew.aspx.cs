@@ -935,6 +935,12 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         years.Columns.Add("year");
         for (int y = DateTime.Today.Year; y > DateTime.Today.Year - 15; y--) years.Rows.Add(y.ToString());
         FillList(DropDownList2, years);
+        FillList(ddlAcaCourse, Values("ugcourse"));
+        FillList(ddlAcaUniv, Values("university"));
+        FillList(ddlAcaBran, DAccess.Select("SELECT DISTINCT dept_name FROM degree ORDER BY dept_name"));
+        FillList(ddlBnkAccFor, Values("accfor"));
+        FillList(ddlBnkName, Values("bank"));
+        Bind(ddl_collegeRel, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
         Bind(txtname_staff, DAccess.Select("SELECT staff_name || ' (' || staff_code || ')', staff_code FROM staff ORDER BY staff_name"), "Select");
         Bind(ddl_ReferStudent, DAccess.Select("SELECT stud_name || ' (' || roll_no || ')', roll_no FROM registration ORDER BY stud_name"), "Select");
     }
@@ -955,6 +961,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         }
         ShowQualifyingParts();
         LoadMarks();
+        LoadDetails();
+        btnOpenAca.Visible = btnOpenBnk.Visible = btnOpenRel.Visible = true;
+        popAcademic.Visible = popBank.Visible = popRel.Visible = false;
         btn_addcertificate.Visible = appId > 0;
         div_cer.Visible = Div3.Visible = popenquiry.Visible = panelphoto.Visible = false;
         btnstept3.Visible = appId == 0;
@@ -1088,6 +1097,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         if (isNew) values["semester"] = "1";
         StoreApplication(2, values);
         SaveMarks();
+        SaveDetails();
         popaddnewF2.Visible = false;
         RefreshReport();
         Alert(isNew ? "Saved Successfully" : "Updated Successfully");
@@ -1553,64 +1563,187 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         panelphoto.Visible = false;
     }
 
-    protected void addAcaDetails(object sender, EventArgs e) {
+    // ---- Academic, bank and relation details of the format-2 form ----
+
+    // A list's choice, or the text beside it when the list says "Others" or nothing.
+    private static string Choice(ListControl list, TextBox other) {
+        string v = list.SelectedValue;
+        return (v.Length == 0 || v == "Others") && other.Text.Trim().Length > 0 ? other.Text.Trim() : v;
     }
 
-    protected void addBnkDetails(object sender, EventArgs e) {
+    private static string ChosenText(ListControl list) {
+        return list.SelectedValue.Length == 0 ? "" : list.SelectedItem.Text;
     }
 
-    protected void addRelDetails(object sender, EventArgs e) {
+    private string[] AcademicRow() {
+        string[] row = { Choice(ddlAcaCourse, txtAcaCourse), Choice(ddlAcaUniv, txtAcaUniv), Choice(ddlAcaBran, txtAcaBran), txtAcaInstitute.Text.Trim(), txtAcaSecMarks.Text.Trim(), txtAcaMaxMarks.Text.Trim() };
+        return row[0].Length == 0 || row[1].Length == 0 || row[3].Length == 0 || Number(row[4]) == null || Number(row[5]) == null ? null : row;
     }
 
-    protected void btnAcaClear_Click(object sender, EventArgs e) {
+    private string[] BankRow() {
+        string[] row = { Choice(ddlBnkAccFor, txtBnkAccFor), Choice(ddlBnkName, txtBnkName), txtBnkBran.Text.Trim(), txtBnkAccNo.Text.Trim(), txtBnkDebit.Text.Trim(), txtBnkIFSC.Text.Trim() };
+        return row[0].Length == 0 || row[1].Length == 0 || row[3].Length == 0 ? null : row;
     }
 
-    protected void btnAcaupdate_Click(object sender, EventArgs e) {
+    private string[] RelationRow() {
+        bool student = ddlRelType.SelectedValue == "Student";
+        string[] row = { ddlRelType.SelectedValue, ChosenText(ddl_collegeRel), student ? ddlrelBatch.SelectedValue : "", student ? ChosenText(ddldegRel) : "",
+            ChosenText(ddldeptRel), ChosenText(ddlRelName), txtRelPhone.Text.Trim(), txtrelRelship.Text.Trim() };
+        return row[5].Length == 0 || row[7].Length == 0 ? null : row;
     }
 
-    protected void btnbankupdate_Click(object sender, EventArgs e) {
+    private static readonly string[] AcademicColumns = { "Course", "Board / University", "Branch / Group", "Institute", "Secured Marks", "Maximum Marks" };
+    private static readonly string[] BankColumns = { "Account For", "Bank Name", "Branch", "Account No", "Debit Card No", "IFSC" };
+    private static readonly string[] RelationColumns = { "Type", "College", "Batch", "Degree", "Department", "Name", "Phone", "Relationship" };
+
+    private static void StartSheet(FpSpread spread, string[] columns) {
+        SheetView sheet = spread.Sheets[0];
+        sheet.ColumnCount = columns.Length;
+        for (int c = 0; c < columns.Length; c++) sheet.Columns[c].Label = columns[c];
     }
 
-    protected void btnBnkClear_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnRelClear_Click(object sender, EventArgs e) {
-    }
-
-    protected void btnreldetupdater_Click(object sender, EventArgs e) {
-    }
-
-    protected void closeAcademic(object sender, EventArgs e) {
-    }
-
-    protected void closeBank(object sender, EventArgs e) {
-    }
-
-    protected void closeRelation(object sender, EventArgs e) {
-    }
-
-    protected void ddl_collegeRel_SelectedIndexchange(object sender, EventArgs e) {
-    }
-
-    protected void ddldegRel_Indexchange(object sender, EventArgs e) {
-    }
-
-    protected void ddldeptRel_indexchange(object sender, EventArgs e) {
-    }
-
-    protected void ddlrelBatch_IndexChange(object sender, EventArgs e) {
-    }
-
-    protected void ddlRelType_indexchange(object sender, EventArgs e) {
+    // Adds the inputs as a row, or puts them in the selected row; empty required inputs add nothing.
+    private void PutRow(FpSpread spread, string[] row, bool update, string what) {
+        SheetView sheet = spread.Sheets[0];
+        if (row == null) {
+            Warn("Please enter the " + what);
+            return;
+        }
+        if (update && sheet.ActiveRow < 0) {
+            Warn("Please select the row to update");
+            return;
+        }
+        int r = update ? sheet.ActiveRow : sheet.RowCount++;
+        for (int c = 0; c < row.Length; c++) sheet.Cells[r, c].Text = row[c];
     }
 
     protected void openAcademic(object sender, EventArgs e) {
+        popAcademic.Visible = true;
+    }
+
+    protected void addAcaDetails(object sender, EventArgs e) {
+        PutRow(spreadAcaDet, AcademicRow(), false, "course, board or university, institute and marks");
+    }
+
+    protected void btnAcaupdate_Click(object sender, EventArgs e) {
+        PutRow(spreadAcaDet, AcademicRow(), true, "course, board or university, institute and marks");
+    }
+
+    protected void btnAcaClear_Click(object sender, EventArgs e) {
+        ClearForm(new[] { "ddlAcaCourse", "txtAcaCourse", "ddlAcaUniv", "txtAcaUniv", "ddlAcaBran", "txtAcaBran", "txtAcaInstitute", "txtAcaSecMarks", "txtAcaMaxMarks" });
+    }
+
+    protected void closeAcademic(object sender, EventArgs e) {
+        popAcademic.Visible = false;
     }
 
     protected void openBank(object sender, EventArgs e) {
+        popBank.Visible = true;
+    }
+
+    protected void addBnkDetails(object sender, EventArgs e) {
+        PutRow(spreadBankDet, BankRow(), false, "account for, bank and account number");
+    }
+
+    protected void btnbankupdate_Click(object sender, EventArgs e) {
+        PutRow(spreadBankDet, BankRow(), true, "account for, bank and account number");
+    }
+
+    protected void btnBnkClear_Click(object sender, EventArgs e) {
+        ClearForm(new[] { "ddlBnkAccFor", "txtBnkAccFor", "ddlBnkName", "txtBnkName", "txtBnkBran", "txtBnkAccNo", "txtBnkDebit", "txtBnkIFSC" });
+    }
+
+    protected void closeBank(object sender, EventArgs e) {
+        popBank.Visible = false;
     }
 
     protected void openRelation(object sender, EventArgs e) {
+        ddlRelType_indexchange(sender, e);
+        popRel.Visible = true;
     }
 
+    // A student relative is found by college, batch, degree and department; a staff one by
+    // college and department.
+    protected void ddlRelType_indexchange(object sender, EventArgs e) {
+        bool student = ddlRelType.SelectedValue == "Student";
+        lblBatRel.Visible = ddlrelBatch.Visible = lbldegRel.Visible = ddldegRel.Visible = student;
+        ddl_collegeRel_SelectedIndexchange(sender, e);
+    }
+
+    protected void ddl_collegeRel_SelectedIndexchange(object sender, EventArgs e) {
+        if (ddlRelType.SelectedValue == "Student") {
+            Bind(ddlrelBatch, DAccess.Select("SELECT DISTINCT batch_year FROM registration WHERE college_code = @p0 ORDER BY batch_year DESC", ddl_collegeRel.SelectedValue), "Select");
+            ddlrelBatch_IndexChange(sender, e);
+        } else {
+            Bind(ddldeptRel, DAccess.Select("SELECT DISTINCT dept_name FROM staff WHERE college_code = @p0 ORDER BY dept_name", ddl_collegeRel.SelectedValue), "Select");
+            ddldeptRel_indexchange(sender, e);
+        }
+    }
+
+    protected void ddlrelBatch_IndexChange(object sender, EventArgs e) {
+        Bind(ddldegRel, DAccess.Select("SELECT DISTINCT c.course_name, c.course_id FROM registration r JOIN degree d ON d.degree_code = r.degree_code JOIN course c ON c.course_id = d.course_id"
+            + " WHERE r.college_code = @p0 AND r.batch_year = @p1 ORDER BY c.course_id", ddl_collegeRel.SelectedValue, ddlrelBatch.SelectedValue), "Select");
+        ddldegRel_Indexchange(sender, e);
+    }
+
+    protected void ddldegRel_Indexchange(object sender, EventArgs e) {
+        Bind(ddldeptRel, DAccess.Select("SELECT DISTINCT d.dept_name, d.degree_code FROM registration r JOIN degree d ON d.degree_code = r.degree_code"
+            + " WHERE r.college_code = @p0 AND r.batch_year = @p1 AND d.course_id = @p2 ORDER BY d.degree_code", ddl_collegeRel.SelectedValue, ddlrelBatch.SelectedValue, ddldegRel.SelectedValue), "Select");
+        ddldeptRel_indexchange(sender, e);
+    }
+
+    // The students or staff members of the chosen department; the phone box takes the one listed first.
+    protected void ddldeptRel_indexchange(object sender, EventArgs e) {
+        DataTable people = ddlRelType.SelectedValue == "Student"
+            ? DAccess.Select("SELECT stud_name || ' (' || roll_no || ')', mobile FROM registration WHERE college_code = @p0 AND batch_year = @p1 AND degree_code = @p2 ORDER BY stud_name",
+                ddl_collegeRel.SelectedValue, ddlrelBatch.SelectedValue, ddldeptRel.SelectedValue)
+            : DAccess.Select("SELECT staff_name || ' (' || staff_code || ')', mobile FROM staff WHERE college_code = @p0 AND dept_name = @p1 ORDER BY staff_name",
+                ddl_collegeRel.SelectedValue, ddldeptRel.SelectedValue);
+        Bind(ddlRelName, people, "Select");
+        txtRelPhone.Text = people.Rows.Count > 0 ? Convert.ToString(people.Rows[0][1]) : "";
+    }
+
+    protected void addRelDetails(object sender, EventArgs e) {
+        PutRow(spreadRelation, RelationRow(), false, "relative's name and relationship");
+    }
+
+    protected void btnreldetupdater_Click(object sender, EventArgs e) {
+        PutRow(spreadRelation, RelationRow(), true, "relative's name and relationship");
+    }
+
+    protected void btnRelClear_Click(object sender, EventArgs e) {
+        ClearForm(new[] { "ddlRelName", "txtRelPhone", "txtrelRelship" });
+    }
+
+    protected void closeRelation(object sender, EventArgs e) {
+        popRel.Visible = false;
+    }
+
+    private static readonly object[][] DetailTables = {
+        new object[] { "app_academic", "course, university, branch, institute, secured, maximum" },
+        new object[] { "app_bank", "acc_for, bank, branch, acc_no, debit_no, ifsc" },
+        new object[] { "app_relation", "rel_type, college, batch, degree, dept, name, phone, relationship" } };
+
+    private FpSpread[] DetailSpreads { get { return new[] { spreadAcaDet, spreadBankDet, spreadRelation }; } }
+
+    private void SaveDetails() {
+        for (int t = 0; t < DetailTables.Length; t++) {
+            DAccess.Execute("DELETE FROM " + DetailTables[t][0] + " WHERE app_id = @p0", AppId);
+            SheetView sheet = DetailSpreads[t].Sheets[0];
+            for (int r = 0; r < sheet.RowCount; r++) {
+                List<object> args = new List<object> { AppId, r + 1 };
+                for (int c = 0; c < sheet.ColumnCount; c++) args.Add(sheet.Cells[r, c].Text);
+                DAccess.Execute("INSERT INTO " + DetailTables[t][0] + " VALUES (" + string.Join(", ", args.Select((a, k) => "@p" + k)) + ")", args.ToArray());
+            }
+        }
+    }
+
+    private void LoadDetails() {
+        string[][] columns = { AcademicColumns, BankColumns, RelationColumns };
+        for (int t = 0; t < DetailTables.Length; t++) {
+            DataTable rows = DAccess.Select("SELECT row_no, " + DetailTables[t][1] + " FROM " + DetailTables[t][0] + " WHERE app_id = @p0 ORDER BY row_no", AppId);
+            StartSheet(DetailSpreads[t], columns[t]);
+            FillSpread(DetailSpreads[t], columns[t], rows);
+        }
+    }
 }
