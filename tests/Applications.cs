@@ -18,6 +18,14 @@ public static class Applications {
         return b.Click("btn_errorclose");
     }
 
+    // Opens a stored application from its report row, found by its number, in the form of the
+    // chosen format.
+    public static Browser Open(Browser b, string appNo, string format) {
+        if (b.Has("imgdiv2")) b.Click("btn_errorclose");
+        b.Set("ddlAppFormat", format).Set("txt_searchappno", appNo).PostBack("txt_searchappno");
+        return b.PostBack("Fpspread1", "0,2");
+    }
+
     // The report rows (without the header) for the page's current filters.
     public static List<List<string>> Report(Browser b) {
         b.Click("btn_go");

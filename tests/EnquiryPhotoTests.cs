@@ -45,7 +45,7 @@ public class EnquiryPhotoTests {
     public void APhotoIsSavedShownAgainAndRemovedAndOtherFilesAreRefused() {
         Browser b = new Browser(site).Open();
         string appNo = Format2Tests.AddFormat2(b, "Photogenic", "");
-        Func<Browser> open = () => (b.Has("imgdiv2") ? b.Click("btn_errorclose") : b).Set("txt_searchappno", appNo).PostBack("txt_searchappno").PostBack("Fpspread1", "0,2").Link("lnkbtn_studentphoto");
+        Func<Browser> open = () => Applications.Open(b, appNo, "2").Link("lnkbtn_studentphoto");
         open();
         b.Click("Btnsavfather", new Dictionary<string, Tuple<string, byte[]>> { { "fulfatp", Tuple.Create("dad.txt", new byte[] { 1, 2, 3, 4 }) } });
         Assert.Equal("Please choose an image file (PNG, JPEG or GIF)", b.Text("lblphotoerr"));

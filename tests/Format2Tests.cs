@@ -22,17 +22,12 @@ public class Format2Tests {
         return appNo;
     }
 
-    private static Browser Open(Browser b, string appNo) {
-        b.Click("btn_errorclose").Set("ddlAppFormat", "2").Set("txt_searchappno", appNo).PostBack("txt_searchappno");
-        return b.PostBack("Fpspread1", "0,2");
-    }
-
     [Fact]
     public void ANewApplicationIsSavedListedAndOpensWithEveryValue() {
         Browser b = new Browser(site).Open();
         string appNo = AddFormat2(b, "Mercy", "555566667777");
         Assert.StartsWith("SJC", appNo);
-        Open(b, appNo);
+        Applications.Open(b, appNo, "2");
         Assert.True(b.Has("btn_fromate2update") && b.Has("btnDeleteStud") && !b.Has("btnstept3"));
         Assert.Equal("Mercy", b.Value("txt_FName_app"));
         Assert.Equal("Catholic", b.Value("ddlsubreligion"));
@@ -52,9 +47,9 @@ public class Format2Tests {
     public void AnUpdateOnEachTabIsKept() {
         Browser b = new Browser(site).Open();
         string appNo = AddFormat2(b, "Update", "");
-        Open(b, appNo).Set("txt_mothername", "Revathi").Set("txtInsureAmt", "75000").Click("btn_fromate2update");
+        Applications.Open(b, appNo, "2").Set("txt_mothername", "Revathi").Set("txtInsureAmt", "75000").Click("btn_fromate2update");
         Assert.Equal("Updated Successfully", b.Text("lbl_alert"));
-        Open(b, appNo);
+        Applications.Open(b, appNo, "2");
         Assert.Equal("Revathi", b.Value("txt_mothername"));
         Assert.Equal("75000", b.Value("txtInsureAmt"));
         Assert.Equal("Mother Name", b.Rows("Fpspread1")[0][9]);
@@ -65,7 +60,7 @@ public class Format2Tests {
     public void DeleteNeedsYesAndNoKeepsIt() {
         Browser b = new Browser(site).Open();
         string appNo = AddFormat2(b, "Remove", "");
-        Open(b, appNo).Click("btnDeleteStud");
+        Applications.Open(b, appNo, "2").Click("btnDeleteStud");
         Assert.True(b.Has("surediv"));
         b.Click("btn_no");
         Assert.False(b.Has("surediv"));

@@ -14,11 +14,6 @@ public class MarksTests {
         return b.Set("ddl_courseone", branch).PostBack("ddl_courseone").Set("txt_FName_app", "Marks " + branch);
     }
 
-    private static Browser Reopen(Browser b, string appNo) {
-        b.Click("btn_errorclose").Set("txt_searchappno", appNo).PostBack("txt_searchappno");
-        return b.PostBack("Fpspread1", "0,2");
-    }
-
     [Fact]
     public void TheSemesterGridIsTypedTotalledStoredAndReadBack() {
         Browser b = NewApplication(new Browser(site).Open(), "5");
@@ -29,7 +24,7 @@ public class MarksTests {
         for (int i = 0; i < 6; i++) b.SetRow("txt_ugmagrs", i, (60 + i).ToString()).SetRow("txt_rg_max", i, "100").SetRow("txt_ugyear", i, "2024");
         b.SetRow("txt_ug_grade", 0, "A+").Set("txt_SecMrk1", "45").Set("txt_maxmark1", "50");
         b.Click("btnstept3");
-        Reopen(b, appNo);
+        Applications.Open(b, appNo, "2");
         Assert.Equal(new[] { "60", "61", "62", "63", "64", "65" }, Enumerable.Range(0, 6).Select(i => b.ValueRow("txt_ugmagrs", i)));
         Assert.Equal("A+", b.ValueRow("txt_ug_grade", 0));
         Assert.Equal("2024", b.ValueRow("txt_ugyear", 5));
@@ -68,7 +63,7 @@ public class MarksTests {
     public void CertificatesAndDocumentsAreStoredAndListedAndAnEmptyUploadIsRefused() {
         Browser b = new Browser(site).Open();
         string appNo = Format2Tests.AddFormat2(b, "Certified", "");
-        Reopen(b, appNo).Click("btn_addcertificate");
+        Applications.Open(b, appNo, "2").Click("btn_addcertificate");
         Assert.Equal(5, b.Names("file_uplod").Count);
         b.Click("btn_upload");
         Assert.Equal("Please choose a file to upload", b.Text("lblalert"));
@@ -77,7 +72,7 @@ public class MarksTests {
         b.Click("btn_upload", new Dictionary<string, Tuple<string, byte[]>> {
             { "sslcupload", Tuple.Create("sslc.pdf", new byte[] { 37, 80, 68, 70 }) }, { b.Names("file_uplod")[2], Tuple.Create("community.pdf", new byte[] { 1, 2, 3 }) } });
         Assert.Equal("Files Uploaded Successfully", b.Text("lbl_alert"));
-        Reopen(b, appNo).Click("btn_addcertificate");
+        Applications.Open(b, appNo, "2").Click("btn_addcertificate");
         Assert.Contains("Community Certificate (community.pdf)", b.Text("GV1"));
         Assert.Equal("CC1234", b.ValueRow("txt_certificate", 2));
         Assert.Equal("on", b.ValueRow("chk_orginal", 2));

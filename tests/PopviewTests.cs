@@ -8,18 +8,12 @@ public class PopviewTests {
     private readonly Site site;
     public PopviewTests(Site site) { this.site = site; }
 
-    // Opens the application from its report row.
-    private static Browser OpenFromReport(Browser b, string appNo) {
-        b.Set("ddlAppFormat", "1").Set("txt_searchappno", appNo).PostBack("txt_searchappno");
-        return b.PostBack("Fpspread1", "0,2");
-    }
-
     [Fact]
     public void AReportRowOpensWithItsValuesAndAnUpdateIsStored() {
         Browser b = new Browser(site).Open();
         string no = Applications.NewNumber();
         Applications.AddFormat1(b, no, "Open Me", "9200000001");
-        OpenFromReport(b, "SJC" + no);
+        Applications.Open(b, "SJC" + no, "1");
         Assert.Equal(no, b.Value("txtapplno"));
         Assert.Contains("value=\"SJC\"", b.Element("TxtAcrApplno"));
         Assert.Equal("Father of Open Me", b.Value("txtfather"));
@@ -38,7 +32,7 @@ public class PopviewTests {
         Browser b = new Browser(site).Open();
         string no = Applications.NewNumber();
         Applications.AddFormat1(b, no, "Delete Me", "9200000002");
-        OpenFromReport(b, "SJC" + no).Click("btnDelete");
+        Applications.Open(b, "SJC" + no, "1").Click("btnDelete");
         Assert.True(b.Has("imgdel"));
         b.Click("btndelcan");
         Assert.False(b.Has("imgdel"));
@@ -100,11 +94,9 @@ public class PopviewTests {
         Assert.Contains("src=\"data:image/png;base64,", b.Element("studimg"));
         string no = Applications.NewNumber();
         b.Set("ddlchoice1", "1").PostBack("ddlchoice1").Set("txtapplno", no).Set("txtapplname", "Photo Owner").Click("btnsave");
-        OpenFromReportBySearch(b, "SJC" + no);
+        Applications.Open(b, "SJC" + no, "1");
         Assert.Contains("src=\"data:image/png;base64," + Convert.ToBase64String(Photo.Png), b.Element("studimg"));
     }
-
-    private static void OpenFromReportBySearch(Browser b, string appNo) { OpenFromReport(b, appNo); }
 
     [Fact]
     public void TheSmsTextIsKeptAndAnEmptyOneRefused() {

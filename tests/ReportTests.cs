@@ -65,6 +65,8 @@ public class ReportTests {
         Assert.Equal("Student Name(1), Application No(2)", b.Text("tborder0"));
         Applications.Report(b);
         Assert.Equal(new[] { "", "S.No", "Student Name", "Application No" }, b.Rows("Fpspread1")[0]);
+        b.Tick("CheckBox_column0", true).PostBack("CheckBox_column0");
+        Assert.True(b.Items("cblcolumnorder0").All(i => i.Value));
         b.Link("LinkButton8");
         Assert.True(b.Items("cblcolumnorder0").All(i => !i.Value));
         Applications.Report(b);
