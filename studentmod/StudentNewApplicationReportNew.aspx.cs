@@ -636,13 +636,17 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         studimg.ImageUrl = "";
         if (appId > 0) {
             DataRow row = DAccess.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
+            // The level and the choices follow the stored branch, whichever form stored it.
+            string level = Convert.ToString(DAccess.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", row["degree_code"]));
             Write(ddlclg, Convert.ToString(row["college_code"]));
-            Write(ddlcourse, Convert.ToString(row["ddlcourse"]));
-            Bind(ddlchoice1, Branches(ddlclg.SelectedValue, ddlcourse.SelectedValue, null), "Select");
-            Bind(ddlchoice2, Branches(ddlclg.SelectedValue, ddlcourse.SelectedValue, Convert.ToString(row["degree_code"])), "Select");
+            Write(ddlcourse, level);
+            Write(ddlMode, Convert.ToString(row["ddlMode"]));
+            Bind(ddlchoice1, Branches(ddlclg.SelectedValue, level, null), "Select");
+            Bind(ddlchoice2, Branches(ddlclg.SelectedValue, level, Convert.ToString(row["degree_code"])), "Select");
             Write(ddlchoice1, Convert.ToString(row["degree_code"]));
             BindSemesters();
             WriteForm(row, Format1Core, Format1Fields);
+            Write(ddlcourse, level);
             string acr = CollegeAcronym();
             if (acr.Length > 0 && txtapplno.Text.StartsWith(acr)) txtapplno.Text = txtapplno.Text.Substring(acr.Length);
             studimg.ImageUrl = PhotoUrl("student");
