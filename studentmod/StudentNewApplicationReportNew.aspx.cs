@@ -27,8 +27,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         lbl_degreeT.Text = lbl_degree.Text;
         lbl_branchT.Text = lbl_branch.Text;
         lbl_semT.Text = lbl_org_sem.Text;
-        Bind(ddlcollege, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
-        Bind(ddl_batch, DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC"), null);
+        Bind(ddlcollege, Colleges(), null);
+        Bind(ddl_batch, Batches(), null);
         ddlAppFormat.Items.Add(new ListItem("Format 1", "1"));
         ddlAppFormat.Items.Add(new ListItem("Format 2", "2"));
         FillChecks(cbl_religion, cb_religion, txt_religion, Values("religion"), lbl_religion.Text);
@@ -38,6 +38,28 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         FillFormat1Lists();
         FillFormat2Lists();
         Defaults = Format1Core.Concat(Format2Core).Select(c => c[1]).Concat(Format1Fields).Concat(Format2Fields).ToDictionary(id => id, id => Read(FieldControl(id)));
+    }
+
+    private static DataTable Colleges() {
+        return DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code");
+    }
+
+    private static DataTable Batches() {
+        return DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC");
+    }
+
+    // The last fifteen years, for the year-of-passing lists.
+    private static DataTable Years() {
+        DataTable years = new DataTable();
+        years.Columns.Add("year");
+        for (int y = DateTime.Today.Year; y > DateTime.Today.Year - 15; y--) years.Rows.Add(y.ToString());
+        return years;
+    }
+
+    // A stored yyyy-MM-dd date as the page shows it, day first; other text as it is.
+    private static string DayFirst(string stored) {
+        DateTime d;
+        return DateTime.TryParseExact(stored, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d.ToString("dd/MM/yyyy") : stored;
     }
 
     private static DataTable Values(string criteria) {
@@ -312,9 +334,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             sheet.Cells[r, 0].Tag = Convert.ToString(data.Rows[r]["app_id"]);
             for (int c = 0; c < order.Count; c++) {
                 string v = Convert.ToString(data.Rows[r][c + 1]);
-                DateTime d;
-                if (order[c] == "Application Date" && DateTime.TryParseExact(v, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) v = d.ToString("dd/MM/yyyy");
-                sheet.Cells[r, c + 1].Text = v;
+                sheet.Cells[r, c + 1].Text = order[c] == "Application Date" ? DayFirst(v) : v;
             }
         }
         Fpspread1.Visible = true;
@@ -486,9 +506,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     private void WriteForm(DataRow row, string[][] core, string[] fields) {
         foreach (string[] c in core) {
             string v = Convert.ToString(row[c[0]]);
-            DateTime date;
-            if (c[0] == "app_date" && DateTime.TryParseExact(v, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)) v = date.ToString("dd/MM/yyyy");
-            Write(FieldControl(c[1]), v);
+            Write(FieldControl(c[1]), c[0] == "app_date" ? DayFirst(v) : v);
         }
         foreach (string f in fields) Write(FieldControl(f), Convert.ToString(row[f]));
     }
@@ -600,8 +618,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         "txtugcourse", "txtugper", "txtugmaj", "TextBox1", "ddlugmnth", "ddlugyr", "ddlMode", "cbincludercpt", "txtrm" };
 
     private void FillFormat1Lists() {
-        Bind(ddlBatch_year, DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC"), null);
-        Bind(ddlclg, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
+        Bind(ddlBatch_year, Batches(), null);
+        Bind(ddlclg, Colleges(), null);
         Bind(ddlsex, Values("sex"), "Select");
         Bind(ddlregl, Values("religion"), "Select");
         Bind(ddlcomm, Values("community"), "Select");
@@ -610,15 +628,12 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Bind(ddlMode, Values("mode"), null);
         Bind(ddlpg, Values("university"), "Select");
         Bind(ddlugcourse, Values("ugcourse"), "Select");
-        DataTable years = new DataTable();
-        years.Columns.Add("year");
-        for (int y = DateTime.Today.Year; y > DateTime.Today.Year - 15; y--) years.Rows.Add(y.ToString());
-        Bind(ddlyear, years, "Select");
-        Bind(ddlugyr, years, "Select");
+        Bind(ddlyear, Years(), "Select");
+        Bind(ddlugyr, Years(), "Select");
     }
 
-    private string CollegeAcronym() {
-        return Convert.ToString(DAccess.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", ddlclg.SelectedValue));
+    private static string CollegeAcronym(string college) {
+        return Convert.ToString(DAccess.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", college));
     }
 
     // The branches the college offers at the chosen level, as course and department.
@@ -647,14 +662,14 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             BindSemesters();
             WriteForm(row, Format1Core, Format1Fields);
             Write(ddlcourse, level);
-            string acr = CollegeAcronym();
+            string acr = CollegeAcronym(ddlclg.SelectedValue);
             if (acr.Length > 0 && txtapplno.Text.StartsWith(acr)) txtapplno.Text = txtapplno.Text.Substring(acr.Length);
             studimg.ImageUrl = PhotoUrl("student");
         } else {
             ddlclg_OnSelectedIndexChanged(ddlclg, EventArgs.Empty);
             txtappldate.Text = DateTime.Today.ToString("dd/MM/yyyy");
         }
-        TxtAcrApplno.Text = CollegeAcronym();
+        TxtAcrApplno.Text = CollegeAcronym(ddlclg.SelectedValue);
         ShowFormat1Parts();
         btnsave.Visible = appId == 0;
         btnUpdate.Visible = btnDelete.Visible = appId > 0;
@@ -703,7 +718,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void ddlclg_OnSelectedIndexChanged(object sender, EventArgs e) {
-        TxtAcrApplno.Text = CollegeAcronym();
+        TxtAcrApplno.Text = CollegeAcronym(ddlclg.SelectedValue);
         ddlcourse_OnSelectedIndexChanged(sender, e);
     }
 
@@ -729,10 +744,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     protected void txtapplno_TextChanged(object sender, EventArgs e) {
         lblerr.Text = "";
-        string appNo = CollegeAcronym() + txtapplno.Text.Trim();
+        string appNo = CollegeAcronym(ddlclg.SelectedValue) + txtapplno.Text.Trim();
         if (AppNoTaken(appNo, AppId)) lblerr.Text = "Application No already exists";
-        DataTable registered = DAccess.Select("SELECT r.roll_no AS [Roll No], r.stud_name AS [Name], ci.collname AS [College], r.batch_year AS [Batch], r.mobile AS [Mobile]"
-            + " FROM registration r LEFT JOIN collinfo ci ON ci.college_code = r.college_code WHERE r.app_no = @p0", appNo);
+        DataTable registered = DAccess.Select(RegisteredStudents + " WHERE r.app_no = @p0", appNo);
         if (registered.Rows.Count > 0) ShowAlreadyRegistered(registered);
     }
 
@@ -776,7 +790,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     // Checks popview and stores it as an application (or, for an enquiry student, an enquiry).
     private void SaveFormat1() {
-        string appNo = CollegeAcronym() + txtapplno.Text.Trim();
+        string appNo = CollegeAcronym(ddlclg.SelectedValue) + txtapplno.Text.Trim();
         if (txtapplno.Text.Trim().Length == 0 || txtapplname.Text.Trim().Length == 0 || ddlchoice1.SelectedValue.Length == 0) {
             Warn("Please enter the " + lbl_Enq_No.Text + ", the name and choice 1");
             return;
@@ -863,6 +877,10 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     // ---- Students already registered with the keys of the application being entered ----
 
+    // The registered students as Alreadyregstudent_grid lists them; a WHERE clause follows.
+    private const string RegisteredStudents = "SELECT r.roll_no AS [Roll No], r.stud_name AS [Name], ci.collname AS [College], r.batch_year AS [Batch],"
+        + " r.mobile AS [Mobile] FROM registration r LEFT JOIN collinfo ci ON ci.college_code = r.college_code";
+
     private void ShowAlreadyRegistered(DataTable students) {
         Alreadyregstudent_grid.DataSource = students;
         Alreadyregstudent_grid.DataBind();
@@ -923,8 +941,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private void FillFormat2Lists() {
-        Bind(ddl_college, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
-        Bind(ddlbatch2, DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC"), null);
+        Bind(ddl_college, Colleges(), null);
+        Bind(ddlbatch2, Batches(), null);
         string[][] lists = { new[] { "ddl_quata", "quota" }, new[] { "ddl_seattype2", "seattype" }, new[] { "ddlsex2", "sex" }, new[] { "ddlcountry", "nationality" },
             new[] { "ddlcoummunity", "community" }, new[] { "ddlbloodgroup", "bloodgroup" }, new[] { "ddlmothertounge", "mothertongue" }, new[] { "ddlreligion", "religion" },
             new[] { "ddlsubreligion", "subreligion" }, new[] { "ddlfaterquali", "qualification" }, new[] { "ddlmotherqual", "qualification" },
@@ -935,16 +953,13 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             new[] { "ddldistinctionsports", "sports" }, new[] { "DropDownList4", "activity" }, new[] { "ddlInsureNominee", "relation" },
             new[] { "ddlPartLang2", "language" }, new[] { "ddlPartLang3", "language" }, new[] { "ddlscholarship", "scholarship" } };
         foreach (string[] l in lists) FillList((ListControl)FieldControl(l[0]), Values(l[1]));
-        DataTable years = new DataTable();
-        years.Columns.Add("year");
-        for (int y = DateTime.Today.Year; y > DateTime.Today.Year - 15; y--) years.Rows.Add(y.ToString());
-        FillList(DropDownList2, years);
+        FillList(DropDownList2, Years());
         FillList(ddlAcaCourse, Values("ugcourse"));
         FillList(ddlAcaUniv, Values("university"));
         FillList(ddlAcaBran, DAccess.Select("SELECT DISTINCT dept_name FROM degree ORDER BY dept_name"));
         FillList(ddlBnkAccFor, Values("accfor"));
         FillList(ddlBnkName, Values("bank"));
-        Bind(ddl_collegeRel, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
+        Bind(ddl_collegeRel, Colleges(), null);
         Bind(txtname_staff, DAccess.Select("SELECT staff_name || ' (' || staff_code || ')', staff_code FROM staff ORDER BY staff_name"), "Select");
         Bind(ddl_ReferStudent, DAccess.Select("SELECT stud_name || ' (' || roll_no || ')', roll_no FROM registration ORDER BY stud_name"), "Select");
     }
@@ -1039,7 +1054,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         if (AppId > 0) return;
         txt_appfromno.Enabled = ddl_courseone.SelectedValue.Length > 0;
         if (!txt_appfromno.Enabled) return;
-        string acr = Convert.ToString(DAccess.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", ddl_college.SelectedValue));
+        string acr = CollegeAcronym(ddl_college.SelectedValue);
         int n = Convert.ToInt32(DAccess.Scalar("SELECT COUNT(*) FROM applicant WHERE college_code = @p0", ddl_college.SelectedValue)) + 1;
         while (AppNoTaken(acr + n, 0)) n++;
         txt_appfromno.Text = acr + n;
@@ -1065,8 +1080,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void txtAadharcardno(object sender, EventArgs e) {
         string aadhaar = txt_Aadharcardno.Text.Trim();
         if (aadhaar.Length == 0) return;
-        DataTable students = DAccess.Select("SELECT r.roll_no AS [Roll No], r.stud_name AS [Name], ci.collname AS [College], r.batch_year AS [Batch], r.mobile AS [Mobile]"
-            + " FROM registration r LEFT JOIN collinfo ci ON ci.college_code = r.college_code WHERE r.aadhaar = @p0"
+        DataTable students = DAccess.Select(RegisteredStudents + " WHERE r.aadhaar = @p0"
             + " UNION ALL SELECT a.app_no, a.stud_name, ci.collname, a.batch_year, a.mobile FROM applicant a LEFT JOIN collinfo ci ON ci.college_code = a.college_code"
             + " WHERE a.aadhaar = @p0 AND a.app_id <> @p1", aadhaar, AppId);
         if (students.Rows.Count > 0) ShowAlreadyRegistered(students);
@@ -1094,7 +1108,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             ShowAlertError("Application No " + txt_appfromno.Text.Trim() + " already exists");
             return;
         }
-        txt_age.Text = Age(txt_dob.Text).Length > 0 ? Age(txt_dob.Text) : txt_age.Text;
+        string age = Age(txt_dob.Text);
+        if (age.Length > 0) txt_age.Text = age;
         ShowTotals();
         bool isNew = AppId == 0;
         Dictionary<string, string> values = ReadForm(Format2Core, Format2Fields);
@@ -1215,9 +1230,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         ShowTotals();
     }
 
-    // Commands from UgGrid rows come with the rows as typed, which are kept before they act.
+    // A command from a UgGrid row shows the totals of the rows as typed.
     protected void uggirdrowcommand(object sender, GridViewCommandEventArgs e) {
-        ViewState["UgRows"] = ReadGrid(UgGrid, UgMarks);
+        ShowTotals();
     }
 
     protected void GridView_mphil_Bound(object sender, GridViewRowEventArgs e) {
@@ -1228,13 +1243,14 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         ShowTotals();
     }
 
-    // Delete reaches RowCommand first: the rows as typed are kept for RowDeleting.
+    // A command from a PG row (Delete comes here before RowDeleting) shows the totals of the
+    // rows as typed.
     protected void GridView_mphil_Rowcommand(object sender, GridViewCommandEventArgs e) {
-        ViewState["PgRows"] = ReadGrid(GridView_mphil, PgMarks);
+        ShowTotals();
     }
 
     protected void GridView_mphil_OnRowDeleting(object sender, GridViewDeleteEventArgs e) {
-        DataTable rows = (DataTable)ViewState["PgRows"] ?? ReadGrid(GridView_mphil, PgMarks);
+        DataTable rows = ReadGrid(GridView_mphil, PgMarks);
         rows.Rows.RemoveAt(e.RowIndex);
         Renumber(rows);
         BindGrid(GridView_mphil, rows);
@@ -1378,7 +1394,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // ---- Enquiry lookup of the format-2 form ----
 
     protected void btnQ_Click(object sender, EventArgs e) {
-        Bind(ddl_collegename2, DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code"), null);
+        Bind(ddl_collegename2, Colleges(), null);
         Write(ddl_collegename2, ddl_college.SelectedValue);
         ddlcollege2_SelectedIndexChanged(sender, e);
         txtfromdate.Text = DateTime.Today.AddMonths(-1).ToString("dd/MM/yyyy");
@@ -1600,12 +1616,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     private static readonly string[] BankColumns = { "Account For", "Bank Name", "Branch", "Account No", "Debit Card No", "IFSC" };
     private static readonly string[] RelationColumns = { "Type", "College", "Batch", "Degree", "Department", "Name", "Phone", "Relationship" };
 
-    private static void StartSheet(FpSpread spread, string[] columns) {
-        SheetView sheet = spread.Sheets[0];
-        sheet.ColumnCount = columns.Length;
-        for (int c = 0; c < columns.Length; c++) sheet.Columns[c].Label = columns[c];
-    }
-
     // Adds the inputs as a row, or puts them in the selected row; empty required inputs add nothing.
     private void PutRow(FpSpread spread, string[] row, bool update, string what) {
         SheetView sheet = spread.Sheets[0];
@@ -1746,7 +1756,6 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         string[][] columns = { AcademicColumns, BankColumns, RelationColumns };
         for (int t = 0; t < DetailTables.Length; t++) {
             DataTable rows = DAccess.Select("SELECT row_no, " + DetailTables[t][1] + " FROM " + DetailTables[t][0] + " WHERE app_id = @p0 ORDER BY row_no", AppId);
-            StartSheet(DetailSpreads[t], columns[t]);
             FillSpread(DetailSpreads[t], columns[t], rows);
         }
     }

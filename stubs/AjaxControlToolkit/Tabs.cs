@@ -34,7 +34,6 @@ namespace AjaxControlToolkit {
 
         protected override void OnInit(EventArgs e) {
             base.OnInit(e);
-            Page.RegisterRequiresPostBack(this);
             Page.RegisterRequiresControlState(this);
         }
 
