@@ -879,8 +879,8 @@ namespace ASP {
             __w.Write("\r\n                </center>\r\n                <center>\r\n                    ");
             parameterContainer.Controls[63].RenderControl(__w);
             __w.Write("\r\n                </center>\r\n                ");
-            // The closing </div> and </center> here end elements opened earlier in the page,
-            // outside this method. They must stay balanced with those openings.
+            // The closing </div> and </center> here end the elements that the first resource
+            // block opens before the script. They must stay balanced with those openings.
             parameterContainer.Controls[64].RenderControl(__w);
             __w.Write("\r\n            </div>\r\n        </center>\r\n        \r\n        <center>\r\n            ");
             parameterContainer.Controls[65].RenderControl(__w);

@@ -21,6 +21,8 @@ using Xl = DocumentFormat.OpenXml.Spreadsheet;
 public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     protected void Page_Load(object sender, EventArgs e) {
+        // Generate's warning shows in imgAlert, outside upExamDet, so Generate posts the whole page.
+        ScriptManager1.RegisterPostBackControl(btnGrid);
         if (IsPostBack) return;
         // The captions of the filters are kept in the hidden labels for the report's title lines.
         lbl_clgT.Text = lbl_clgname.Text;

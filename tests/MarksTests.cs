@@ -54,6 +54,8 @@ public class MarksTests {
     [Fact]
     public void ASemesterCountThatIsNotANumberIsReported() {
         Browser b = NewApplication(new Browser(site).Open(), "5");
+        // Generate posts the whole page, so the warning outside the update panel shows.
+        Assert.Matches("_updateControls\\([^)]*\\[[^\\]]*btnGrid'\\]", b.Html);
         b.Set("txtTotSem", "").Click("btnGrid");
         Assert.Equal("Please enter the number of semesters", b.Text("lblalert"));
         Assert.Empty(b.Names("txt_ugmagrs"));

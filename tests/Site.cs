@@ -254,6 +254,28 @@ public sealed class Browser {
                 .Select(c => HttpUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]*>", "")).Trim()).ToList()).ToList();
     }
 
+    // The partial postback that a button inside an update panel raises, as the page's script sends
+    // it; returns the panel's new content from the response.
+    public string Async(string panelId, string buttonId) {
+        Dictionary<string, string> f = new Dictionary<string, string>(Form);
+        string panel = Regex.Match(Html, "'[tf]([^']*\\$" + Regex.Escape(panelId) + ")'").Groups[1].Value, button = Name(buttonId);
+        f[Regex.Match(Html, "_initialize\\('([^']*)'").Groups[1].Value] = panel + "|" + button;
+        f["__ASYNCPOST"] = "true";
+        f[button] = Regex.Match(Html, "name=\"" + Regex.Escape(button) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
+        HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, site.Url) {
+            Content = new StringContent(string.Join("&", f.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded") };
+        request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+        string delta = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+        for (int i = 0; i < delta.Length; ) {
+            string[] head = delta.Substring(i).Split(new[] { '|' }, 4);
+            int length = int.Parse(head[0]);
+            string content = head[3].Substring(0, length);
+            if (head[1] == "updatePanel" && head[2].EndsWith("_" + panelId)) return content;
+            i += head[0].Length + head[1].Length + head[2].Length + 3 + length + 1;
+        }
+        return null;
+    }
+
     public string Json(string method, string body) {
         HttpResponseMessage r = client.PostAsync(site.Url + "/" + method, new StringContent(body, System.Text.Encoding.UTF8, "application/json")).Result;
         return r.Content.ReadAsStringAsync().Result;
