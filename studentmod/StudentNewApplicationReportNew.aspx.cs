@@ -33,12 +33,12 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Bind(ddl_batch, Batches(), null);
         ddlAppFormat.Items.Add(new ListItem("Format 1", "1"));
         ddlAppFormat.Items.Add(new ListItem("Format 2", "2"));
-        FillChecks(cbl_religion, cb_religion, txt_religion, Values("religion"), lbl_religion.Text);
-        FillChecks(cbl_comm, cb_comm, txt_comm, Values("community"), lbl_comm.Text);
         BindStream();
         txt_fromdate.Text = txt_todate.Text = DateTime.Today.ToString("dd/MM/yyyy");
         FillFormat1Lists();
         FillFormat2Lists();
+        FillChecks(cbl_religion, cb_religion, txt_religion, Stored(ddlregl, ddlreligion), lbl_religion.Text);
+        FillChecks(cbl_comm, cb_comm, txt_comm, Stored(ddlcomm, ddlcoummunity), lbl_comm.Text);
         Defaults = Format1Core.Concat(Format2Core).Select(c => c[1]).Concat(Format1Fields).Concat(Format2Fields).ToDictionary(id => id, id => Read(FieldControl(id)));
     }
 
@@ -66,6 +66,19 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     private static DataTable Values(string criteria) {
         return DAccess.Select("SELECT value FROM textval WHERE criteria = @p0 ORDER BY rowid", criteria);
+    }
+
+    // Every value that the forms' lists can store, once each, for a filter.
+    private static DataTable Stored(params ListControl[] lists) {
+        DataTable values = new DataTable();
+        values.Columns.Add("value");
+        foreach (string v in lists.SelectMany(l => l.Items.Cast<ListItem>()).Select(Stored).Where(v => v.Length > 0).Distinct()) values.Rows.Add(v);
+        return values;
+    }
+
+    // The value a list item stores: none for a list's "Select".
+    private static string Stored(ListItem item) {
+        return item == null || item.Text == "Select" ? "" : item.Value;
     }
 
     // Fills a list from a query whose first column is the text and last column the value.
@@ -464,7 +477,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         TextBox box = c as TextBox;
         if (box != null) return box.Text.Trim();
         ListControl list = c as ListControl;
-        if (list != null) return list.SelectedValue;
+        if (list != null) return Stored(list.SelectedItem);
         return ((CheckBox)c).Checked ? "1" : "0";
     }
 
@@ -793,8 +806,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // Checks popview and stores it as an application (or, for an enquiry student, an enquiry).
     private void SaveFormat1() {
         string appNo = CollegeAcronym(ddlclg.SelectedValue) + txtapplno.Text.Trim();
-        if (txtapplno.Text.Trim().Length == 0 || txtapplname.Text.Trim().Length == 0 || ddlchoice1.SelectedValue.Length == 0) {
-            Warn("Please enter the " + lbl_Enq_No.Text + ", the name and choice 1");
+        if (txtapplno.Text.Trim().Length == 0 || txtapplname.Text.Trim().Length == 0 || ddlchoice1.SelectedValue.Length == 0 || txtmblno.Text.Trim().Length == 0
+            || ddlregl.SelectedValue.Length == 0 || ddlcomm.SelectedValue.Length == 0 || edutpg.Visible && (ddlpg.SelectedValue.Length == 0 || ddlugcourse.SelectedValue.Length == 0)) {
+            Warn("Please enter the " + lbl_Enq_No.Text + ", the name, choice 1 and each field marked *");
             return;
         }
         DateTime date;
@@ -1102,8 +1116,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private void SaveFormat2() {
-        if (ddl_courseone.SelectedValue.Length == 0 || txt_appfromno.Text.Trim().Length == 0 || txt_FName_app.Text.Trim().Length == 0) {
-            Warn("Choice 1, Application No and First Name required");
+        if (ddl_courseone.SelectedValue.Length == 0 || txt_appfromno.Text.Trim().Length == 0 || txt_FName_app.Text.Trim().Length == 0 || Read(ddlreligion).Length == 0
+            || Read(ddlcoummunity).Length == 0 || pgtable.Visible && txt_cutofpg.Text.Trim().Length == 0) {
+            Warn("Choice 1, Application No, First Name, Religion, Community" + (pgtable.Visible ? ", Cut Of Mark" : "") + " required");
             return;
         }
         if (AppNoTaken(txt_appfromno.Text.Trim(), AppId)) {

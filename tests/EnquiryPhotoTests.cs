@@ -18,7 +18,7 @@ public class EnquiryPhotoTests {
         Browser b = new Browser(site).Open().Click("btn_addnew").Tick("IsEnquiry", true).PostBack("IsEnquiry");
         Assert.Equal("Enquiry No", b.Text("lbl_Enq_No"));
         b.Set("ddlchoice1", "2").PostBack("ddlchoice1");
-        b.Set("txtapplno", "E" + Applications.NewNumber()).Set("txtapplname", "Enquiring Ezhil").Set("txtfather", "Elango").Set("txtmblno", "9600000001").Set("ddlsex", "Male").Click("btnsave");
+        b.Set("txtapplno", "E" + Applications.NewNumber()).Set("txtapplname", "Enquiring Ezhil").Set("txtfather", "Elango").Set("txtmblno", "9600000001").Set("ddlsex", "Male").Set("ddlregl", "HINDU").Set("ddlcomm", "BC").Click("btnsave");
         Assert.Equal("Enquiry Saved Successfully", b.Text("lbl_alert"));
         OpenEnquiries(b.Click("btn_errorclose")).Click("btn_view");
         List<List<string>> rows = b.Rows("Fp_Enquery");

@@ -7,13 +7,13 @@ public class Format2Tests {
     public Format2Tests(Site site) { this.site = site; }
 
     // A new format-2 application typed into both tabs; returns its number.
-    public static string AddFormat2(Browser b, string first, string aadhaar) {
+    public static string AddFormat2(Browser b, string first, string aadhaar, string community = "MBC") {
         b.Set("ddlAppFormat", "2").PostBack("ddlAppFormat").Click("btn_addnew");
         b.Set("ddl_courseone", "3").PostBack("ddl_courseone");
         string appNo = b.Value("txt_appfromno");
         b.Set("txt_FName_app", first).Set("txt_LName_app", "K").Set("txt_parentsname", "Kannan").Set("txt_mothername", "Latha")
             .Set("txt_fathercontactno", "9443311111").Set("ddlsex2", "Female").Set("txt_dob", "05/06/2008").Set("ddlreligion", "CHRISTIAN")
-            .Set("ddlsubreligion", "Catholic").Set("ddlcoummunity", "MBC").Set("ddl_seattype2", "Government").Set("txt_Aadharcardno", aadhaar)
+            .Set("ddlsubreligion", "Catholic").Set("ddlcoummunity", community).Set("ddl_seattype2", "Government").Set("txt_Aadharcardno", aadhaar)
             .Set("txt_caddress1", "4 Church Street").Set("ddlcstate", "Others").Set("txt_cotherstate", "Goa").Set("txt_board", "STATE BOARD")
             .Choose("rblReferredBy", "Referred By Staff").Set("txtname_staff", "S002")
             .Choose("Same1", "rdbexy").Set("txtExservRank", "12").Set("rblInsurance", "Yes").Set("txtInsureAmt", "50000").Set("ddlPartLang2", "Hindi");
@@ -41,6 +41,13 @@ public class Format2Tests {
         Assert.Equal("50000", b.Value("txtInsureAmt"));
         Assert.Equal("Hindi", b.Value("ddlPartLang2"));
         Assert.Equal((System.DateTime.Today.Year - 2008 - (new System.DateTime(System.DateTime.Today.Year, 6, 5) > System.DateTime.Today ? 1 : 0)).ToString(), b.Value("txt_age"));
+    }
+
+    [Fact]
+    public void GoListsAnApplicationOfCommunityOthers() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Othercomm", "", "Others");
+        Assert.Contains(Applications.Report(b.Click("btn_errorclose")), r => r[2] == appNo && r[16] == "Others");
     }
 
     [Fact]

@@ -11,7 +11,8 @@ public class MarksTests {
     // A new format-2 application for the given branch, opened and not yet saved.
     private static Browser NewApplication(Browser b, string branch) {
         b.Set("ddlAppFormat", "2").PostBack("ddlAppFormat").Click("btn_addnew");
-        return b.Set("ddl_courseone", branch).PostBack("ddl_courseone").Set("txt_FName_app", "Marks " + branch);
+        b.Set("ddl_courseone", branch).PostBack("ddl_courseone").Set("txt_FName_app", "Marks " + branch).Set("ddlreligion", "HINDU").Set("ddlcoummunity", "BC");
+        return branch == "5" ? b.Set("txt_cutofpg", "180") : b;
     }
 
     [Fact]

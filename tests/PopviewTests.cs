@@ -50,10 +50,21 @@ public class PopviewTests {
         Applications.AddFormat1(b, no, "First Owner", "9200000003");
         b.Click("btn_addnew").Set("txtapplno", no).PostBack("txtapplno");
         Assert.Equal("Application No already exists", b.Text("lblerr"));
-        b.Set("ddlchoice1", "2").PostBack("ddlchoice1").Set("txtapplname", "Second Owner").Click("btnsave");
+        b.Set("ddlchoice1", "2").PostBack("ddlchoice1").Set("txtapplname", "Second Owner").Set("txtmblno", "9200000005").Set("ddlregl", "HINDU").Set("ddlcomm", "BC").Click("btnsave");
         Assert.Contains("already exists", b.Text("lblalerterr"));
         b.Click("btnerrclose").Set("txt_searchappno", "SJC" + no).PostBack("txt_searchappno");
         Assert.Equal("First Owner", b.Rows("Fpspread1").Single(r => r[2] == "SJC" + no)[4]);
+    }
+
+    [Fact]
+    public void EachFormRefusesAnApplicationWithoutAStarredField() {
+        Browser b = new Browser(site).Open().Click("btn_addnew").Set("ddlchoice1", "1").PostBack("ddlchoice1");
+        b.Set("txtapplno", Applications.NewNumber()).Set("txtapplname", "No Community").Set("txtmblno", "9200000006").Set("ddlregl", "HINDU").Click("btnsave");
+        Assert.Equal("Please enter the Application No, the name, choice 1 and each field marked *", b.Text("lblalert"));
+        b.Click("btn_alertclose").Set("ddlAppFormat", "2").PostBack("ddlAppFormat").Click("btn_addnew").Set("ddl_courseone", "5").PostBack("ddl_courseone");
+        b.Set("txt_FName_app", "No Community").Set("ddlreligion", "HINDU").Click("btnstept3");
+        Assert.Equal("Choice 1, Application No, First Name, Religion, Community, Cut Of Mark required", b.Text("lblalert"));
+        Assert.Equal("No Records Found", b.Set("txt_searchstudname", "No Community").PostBack("txt_searchstudname").Text("lbl_norec"));
     }
 
     [Fact]
@@ -93,7 +104,7 @@ public class PopviewTests {
         b.Click("btn_alertclose").Click("upload", new Dictionary<string, Tuple<string, byte[]>> { { "studphoto", Tuple.Create("me.png", Photo.Png) } });
         Assert.Contains("src=\"data:image/png;base64,", b.Element("studimg"));
         string no = Applications.NewNumber();
-        b.Set("ddlchoice1", "1").PostBack("ddlchoice1").Set("txtapplno", no).Set("txtapplname", "Photo Owner").Click("btnsave");
+        b.Set("ddlchoice1", "1").PostBack("ddlchoice1").Set("txtapplno", no).Set("txtapplname", "Photo Owner").Set("txtmblno", "9200000004").Set("ddlregl", "HINDU").Set("ddlcomm", "BC").Click("btnsave");
         Applications.Open(b, "SJC" + no, "1");
         Assert.Contains("src=\"data:image/png;base64," + Convert.ToBase64String(Photo.Png), b.Element("studimg"));
     }
