@@ -14,7 +14,7 @@ INSERT INTO certificate VALUES (1, 'Transfer Certificate'), (2, 'Conduct Certifi
     (4, 'SSLC Mark Sheet'), (5, 'HSC Mark Sheet');
 INSERT INTO textval VALUES ('religion', 'HINDU'), ('religion', 'MUSLIM'), ('religion', 'CHRISTIAN'), ('religion', 'OTHERS');
 INSERT INTO textval VALUES ('community', 'OC'), ('community', 'BC'), ('community', 'MBC'), ('community', 'SC'), ('community', 'ST');
-INSERT INTO textval VALUES ('subreligion', 'Catholic'), ('subreligion', 'CSI'), ('subreligion', 'Pentecost');
+INSERT INTO subreligion VALUES ('CHRISTIAN', 'Catholic'), ('CHRISTIAN', 'CSI'), ('CHRISTIAN', 'Pentecost');
 INSERT INTO textval VALUES ('sex', 'Male'), ('sex', 'Female'), ('sex', 'Transgender');
 INSERT INTO textval VALUES ('seattype', 'Government'), ('seattype', 'Management');
 INSERT INTO textval VALUES ('quota', 'General'), ('quota', 'Sports'), ('quota', 'Ex-Serviceman'), ('quota', 'Others');

@@ -10,6 +10,8 @@ CREATE TABLE degree (degree_code INTEGER PRIMARY KEY, course_id INTEGER NOT NULL
     duration INTEGER NOT NULL, start_batch INTEGER NOT NULL);
 -- The plain lists of the page (religion, community, seat type, state ...), by criteria.
 CREATE TABLE textval (criteria TEXT NOT NULL, value TEXT NOT NULL);
+-- The sub-religions of each religion that has them.
+CREATE TABLE subreligion (religion TEXT NOT NULL, value TEXT NOT NULL);
 CREATE TABLE staff (staff_code TEXT PRIMARY KEY, staff_name TEXT NOT NULL, college_code INTEGER, dept_name TEXT, mobile TEXT);
 -- Students already registered (admitted), with the keys the page compares a new application with.
 CREATE TABLE registration (roll_no TEXT PRIMARY KEY, stud_name TEXT NOT NULL, college_code INTEGER, batch_year TEXT,

@@ -23,6 +23,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void Page_Load(object sender, EventArgs e) {
         // Generate's warning shows in imgAlert, outside upExamDet, so Generate posts the whole page.
         ScriptManager1.RegisterPostBackControl(btnGrid);
+        PostBackOnChoice(new WebControl[] { rdbexy, rdbexN, RadioButton1, RadioButton2, rdbdistinctionsportsYes, rdbdistinctionsportsNo, rdbextraactivitesYes,
+            rdbextraactivitesNo, ddlreligion }.Concat(OtherBoxes.Select(pair => (WebControl)FieldControl(pair[0]))));
         if (IsPostBack) return;
         // The captions of the filters are kept in the hidden labels for the report's title lines.
         lbl_clgT.Text = lbl_clgname.Text;
@@ -943,7 +945,20 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         new[] { "ddlexaminationug", "txt_qulifyexam" }, new[] { "ddlexamination", "txtqulifyexam" }, new[] { "ddlUniv", "txt_univ" }, new[] { "ddl_quata", "txt_quata" },
         new[] { "ddlrefConsName", "txtrefConsName" }, new[] { "ddlRefAgent", "txtRefAgent" }, new[] { "ddlRefState", "txtRefState" }, new[] { "ddlPartLang2", "txtLangPart2" },
         new[] { "ddlPartLang3", "txtLangPart3" }, new[] { "ddlscholarship", "txt_subscholar" }, new[] { "ddldiferentltyable", "txt_otherdifferentlyable" },
-        new[] { "ddldistinctionsports", "txt_sports" }, new[] { "DropDownList4", "txt_extraactivites" } };
+        new[] { "ddldistinctionsports", "txt_sports" }, new[] { "DropDownList4", "txt_extraactivites" }, new[] { "ddlpg", "txtuniname" },
+        new[] { "ddlugcourse", "txtugcourse" }, new[] { "ddlAcaCourse", "txtAcaCourse" }, new[] { "ddlAcaUniv", "txtAcaUniv" }, new[] { "ddlAcaBran", "txtAcaBran" },
+        new[] { "ddlBnkAccFor", "txtBnkAccFor" }, new[] { "ddlBnkName", "txtBnkName" } };
+
+    // Choosing one of these answers posts back, so that the server shows the inputs it calls for.
+    // The client function that each one calls on a change was in the page's missing script, and
+    // its call would end the handler before the postback, so it is dropped.
+    private static void PostBackOnChoice(IEnumerable<WebControl> answers) {
+        foreach (WebControl answer in answers) {
+            ListControl list = answer as ListControl;
+            answer.Attributes.Remove(list != null ? "onchange" : "onclick");
+            if (list != null) list.AutoPostBack = true; else ((CheckBox)answer).AutoPostBack = true;
+        }
+    }
 
     // Adds the values of a master list; a list that starts with Select and Others keeps them
     // first and last.
@@ -961,7 +976,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Bind(ddlbatch2, Batches(), null);
         string[][] lists = { new[] { "ddl_quata", "quota" }, new[] { "ddl_seattype2", "seattype" }, new[] { "ddlsex2", "sex" }, new[] { "ddlcountry", "nationality" },
             new[] { "ddlcoummunity", "community" }, new[] { "ddlbloodgroup", "bloodgroup" }, new[] { "ddlmothertounge", "mothertongue" }, new[] { "ddlreligion", "religion" },
-            new[] { "ddlsubreligion", "subreligion" }, new[] { "ddlfaterquali", "qualification" }, new[] { "ddlmotherqual", "qualification" },
+            new[] { "ddlfaterquali", "qualification" }, new[] { "ddlmotherqual", "qualification" },
             new[] { "ddloccupation", "occupation" }, new[] { "ddlmotheroccupation", "occupation" }, new[] { "ddlcstate", "state" }, new[] { "ddlpstate", "state" },
             new[] { "ddlccountry", "country" }, new[] { "ddlpcountry", "country" }, new[] { "ddlstatequalify", "state" }, new[] { "ddlmediumstudy", "medium" },
             new[] { "ddlmediumofstudyXII", "medium" }, new[] { "ddlexaminationug", "board" }, new[] { "ddlexamination", "examination" }, new[] { "ddlUniv", "university" },
@@ -970,9 +985,11 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             new[] { "ddlPartLang2", "language" }, new[] { "ddlPartLang3", "language" }, new[] { "ddlscholarship", "scholarship" } };
         foreach (string[] l in lists) FillList((ListControl)FieldControl(l[0]), Values(l[1]));
         FillList(DropDownList2, Years());
+        FillList(ddlsubreligion, DAccess.Select("SELECT value FROM subreligion ORDER BY rowid"));
         FillList(ddlAcaCourse, Values("ugcourse"));
         FillList(ddlAcaUniv, Values("university"));
         FillList(ddlAcaBran, DAccess.Select("SELECT DISTINCT dept_name FROM degree ORDER BY dept_name"));
+        ddlAcaBran.Items.Add("Others");
         FillList(ddlBnkAccFor, Values("accfor"));
         FillList(ddlBnkName, Values("bank"));
         Bind(ddl_collegeRel, Colleges(), null);
@@ -1022,22 +1039,34 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         set { ViewState["PgLevel"] = value; }
     }
 
-    // The "other" boxes of chosen "Others" answers and the details of the chosen referral show;
-    // the page script that did this in the browser is not part of the page.
-    private void ShowFormat2Choices() {
+    // The details of Yes answers, the sub-religions of a religion that has them, the "other" boxes
+    // of shown lists whose answer is "Others" and the details of the chosen referral show, and
+    // hide again when the answer changes; the page script that did this in the browser is not
+    // part of the page.
+    private void ShowChoices() {
+        Show(rdbexy.Checked, txtExservRank, txtExservPlace, txtExservNum);
+        Show(RadioButton1.Checked, ddldiferentltyable);
+        Show(rdbdistinctionsportsYes.Checked, ddldistinctionsports, txt_specify);
+        Show(rdbextraactivitesYes.Checked, DropDownList4, txt_specifyNcc);
+        Show(DAccess.Select("SELECT value FROM subreligion WHERE religion = @p0", ddlreligion.SelectedValue).Rows.Count > 0, ddlsubreligion);
         foreach (string[] pair in OtherBoxes) {
+            ListControl list = (ListControl)FieldControl(pair[0]);
             TextBox box = (TextBox)FieldControl(pair[1]);
-            box.Style["display"] = ((ListControl)FieldControl(pair[0])).SelectedValue.ToUpperInvariant() == "OTHERS" || box.Text.Length > 0 ? "block" : "none";
+            Show(list.Style["display"] != "none" && (list.SelectedValue.ToUpperInvariant() == "OTHERS" || box.Text.Length > 0), box);
         }
         divReferStaff.Style["display"] = rblReferredBy.SelectedIndex == 1 ? "block" : "none";
         divReferStudent.Style["display"] = rblReferredBy.SelectedIndex == 2 ? "block" : "none";
         divReferOther.Style["display"] = rblReferredBy.SelectedIndex == 3 ? "block" : "none";
     }
 
+    private static void Show(bool shown, params WebControl[] controls) {
+        foreach (WebControl c in controls) c.Style["display"] = shown ? "block" : "none";
+    }
+
     // After every control's PreRender, so that a form opened from a report row is included.
     protected override void OnPreRenderComplete(EventArgs e) {
         base.OnPreRenderComplete(e);
-        if (popaddnewF2.Visible) ShowFormat2Choices();
+        ShowChoices();
         if (popaddnewF2.Visible && Div3.Visible) ShowStoredDocuments();
     }
 

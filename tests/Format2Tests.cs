@@ -50,6 +50,26 @@ public class Format2Tests {
         Assert.Contains(Applications.Report(b.Click("btn_errorclose")), r => r[2] == appNo && r[16] == "Others");
     }
 
+    private static bool Shown(Browser b, string id) {
+        string tag = b.Element(id);
+        return tag.Length > 0 && !System.Text.RegularExpressions.Regex.IsMatch(tag.Substring(0, tag.IndexOf('>')), "display:\\s*none");
+    }
+
+    [Fact]
+    public void AYesAnswerShowsItsDetailsAndAnOthersChoiceItsBox() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Shown", "");
+        Applications.Open(b, appNo, "2");
+        Assert.True(Shown(b, "txtExservRank") && Shown(b, "ddlsubreligion") && !Shown(b, "ddldiferentltyable"));
+        Assert.Equal("12", b.Value("txtExservRank"));
+        b.Choose("Same2", "RadioButton1").PostBack("RadioButton1");
+        Assert.True(Shown(b, "ddldiferentltyable") && !Shown(b, "txt_otherdifferentlyable"));
+        b.Set("ddldiferentltyable", "Others").PostBack("ddldiferentltyable");
+        Assert.True(Shown(b, "txt_otherdifferentlyable"));
+        b.Choose("Same1", "rdbexN").PostBack("rdbexN").Set("ddlreligion", "HINDU").PostBack("ddlreligion");
+        Assert.False(Shown(b, "txtExservRank") || Shown(b, "ddlsubreligion"));
+    }
+
     [Fact]
     public void AnUpdateOnEachTabIsKept() {
         Browser b = new Browser(site).Open();
