@@ -9,7 +9,10 @@ FCGI_PORT=$((PORT + 1000))
 RUN=$ROOT/run
 [ -f bin/StudentNewApplicationReportNew.dll ] || dotnet build StudentNewApplicationReportNew.csproj
 mkdir -p "$RUN"
+# nginx's workers run as this user, so that they can read the site and write under run/ from
+# any checkout folder.
 cat > "$RUN/nginx.conf" <<CONF
+user $(id -un) $(id -gn);
 pid $RUN/nginx.pid;
 error_log $RUN/nginx-error.log;
 events {}

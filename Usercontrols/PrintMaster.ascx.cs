@@ -12,7 +12,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl {
     private string filters = "";
     private SheetView sheet;
 
-    public void loadspreaddetails(FpSpread spread, string reportTitle, string reportFilters) {
+    public void ShowPrintCopy(FpSpread spread, string reportTitle, string reportFilters) {
         sheet = spread.ActiveSheetView;
         title = reportTitle;
         filters = reportFilters;

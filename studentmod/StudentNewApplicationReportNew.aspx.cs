@@ -23,6 +23,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void Page_Load(object sender, EventArgs e) {
         // Generate's warning shows in imgAlert, outside upExamDet, so Generate posts the whole page.
         ScriptManager1.RegisterPostBackControl(btnGrid);
+        ddlRelName.AutoPostBack = true;
+        ddlRelName.SelectedIndexChanged += ddlRelName_SelectedIndexChanged;
         PostBackOnChoice(new WebControl[] { rdbexy, rdbexN, RadioButton1, RadioButton2, rdbdistinctionsportsYes, rdbdistinctionsportsNo, rdbextraactivitesYes,
             rdbextraactivitesNo, ddlreligion }.Concat(OtherBoxes.Select(pair => (WebControl)FieldControl(pair[0]))));
         if (IsPostBack) return;
@@ -45,11 +47,11 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private static DataTable Colleges() {
-        return DAccess.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code");
+        return Database.Select("SELECT collname, college_code FROM collinfo ORDER BY college_code");
     }
 
     private static DataTable Batches() {
-        return DAccess.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC");
+        return Database.Select("SELECT value FROM textval WHERE criteria = 'batch' ORDER BY value DESC");
     }
 
     // The last fifteen years, for the year-of-passing lists.
@@ -67,7 +69,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private static DataTable Values(string criteria) {
-        return DAccess.Select("SELECT value FROM textval WHERE criteria = @p0 ORDER BY rowid", criteria);
+        return Database.Select("SELECT value FROM textval WHERE criteria = @p0 ORDER BY rowid", criteria);
     }
 
     // Every value that the forms' lists can store, once each, for a filter.
@@ -114,34 +116,34 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private void BindStream() {
-        FillChecks(cbl_stream, cb_stream, txt_stream, DAccess.Select("SELECT DISTINCT stream FROM course WHERE college_code = @p0 ORDER BY stream", ddlcollege.SelectedValue), lbl_Stream.Text);
+        FillChecks(cbl_stream, cb_stream, txt_stream, Database.Select("SELECT DISTINCT stream FROM course WHERE college_code = @p0 ORDER BY stream", ddlcollege.SelectedValue), lbl_Stream.Text);
         BindGraduation();
     }
 
     private void BindGraduation() {
         List<object> args = new List<object> { ddlcollege.SelectedValue };
-        string streams = DAccess.In(Ticked(cbl_stream), args);
-        FillChecks(cbl_graduation, cb_graduation, txt_graduation, DAccess.Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 AND stream IN (" + streams + ") ORDER BY edu_level DESC", args.ToArray()), lbl_graduation.Text);
+        string streams = Database.In(Ticked(cbl_stream), args);
+        FillChecks(cbl_graduation, cb_graduation, txt_graduation, Database.Select("SELECT DISTINCT edu_level FROM course WHERE college_code = @p0 AND stream IN (" + streams + ") ORDER BY edu_level DESC", args.ToArray()), lbl_graduation.Text);
         BindDegree();
     }
 
     // Courses of the college in the ticked streams and levels that the chosen batch is offered.
     private void BindDegree() {
         List<object> args = new List<object> { ddlcollege.SelectedValue, ddl_batch.SelectedValue };
-        string where = "c.college_code = @p0 AND d.start_batch <= @p1 AND c.stream IN (" + DAccess.In(Ticked(cbl_stream), args) + ") AND c.edu_level IN (" + DAccess.In(Ticked(cbl_graduation), args) + ")";
-        FillChecks(cbl_degree, cb_degree, txt_degree, DAccess.Select("SELECT DISTINCT c.course_name, c.course_id FROM course c JOIN degree d ON d.course_id = c.course_id WHERE " + where + " ORDER BY c.course_id", args.ToArray()), lbl_degree.Text);
+        string where = "c.college_code = @p0 AND d.start_batch <= @p1 AND c.stream IN (" + Database.In(Ticked(cbl_stream), args) + ") AND c.edu_level IN (" + Database.In(Ticked(cbl_graduation), args) + ")";
+        FillChecks(cbl_degree, cb_degree, txt_degree, Database.Select("SELECT DISTINCT c.course_name, c.course_id FROM course c JOIN degree d ON d.course_id = c.course_id WHERE " + where + " ORDER BY c.course_id", args.ToArray()), lbl_degree.Text);
         BindBranch();
     }
 
     private void BindBranch() {
         List<object> args = new List<object> { ddl_batch.SelectedValue };
-        FillChecks(cbl_branch, cb_branch, txt_branch, DAccess.Select("SELECT c.course_name || ' - ' || d.dept_name, d.degree_code FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.start_batch <= @p0 AND d.course_id IN (" + DAccess.In(Ticked(cbl_degree), args) + ") ORDER BY d.degree_code", args.ToArray()), lbl_branch.Text);
+        FillChecks(cbl_branch, cb_branch, txt_branch, Database.Select("SELECT c.course_name || ' - ' || d.dept_name, d.degree_code FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.start_batch <= @p0 AND d.course_id IN (" + Database.In(Ticked(cbl_degree), args) + ") ORDER BY d.degree_code", args.ToArray()), lbl_branch.Text);
         BindSem();
     }
 
     private void BindSem() {
         List<object> args = new List<object>();
-        object max = DAccess.Scalar("SELECT MAX(duration) FROM degree WHERE degree_code IN (" + DAccess.In(Ticked(cbl_branch), args) + ")", args.ToArray());
+        object max = Database.Scalar("SELECT MAX(duration) FROM degree WHERE degree_code IN (" + Database.In(Ticked(cbl_branch), args) + ")", args.ToArray());
         DataTable sems = new DataTable();
         sems.Columns.Add("sem");
         for (int s = 1; s <= Convert.ToInt32(max ?? 0); s++) sems.Rows.Add(s.ToString());
@@ -260,7 +262,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private static string[] Suggest(string column, string prefix, int count) {
-        DataTable t = DAccess.Select("SELECT DISTINCT " + column + " FROM applicant WHERE " + column + " LIKE @p0 || '%' ORDER BY " + column + " LIMIT @p1", prefix ?? "", count);
+        DataTable t = Database.Select("SELECT DISTINCT " + column + " FROM applicant WHERE " + column + " LIKE @p0 || '%' ORDER BY " + column + " LIMIT @p1", prefix ?? "", count);
         return t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
     }
 
@@ -289,10 +291,10 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
                 return;
             }
         }
-        where += " AND c.stream IN (" + DAccess.In(Ticked(cbl_stream), args) + ") AND c.edu_level IN (" + DAccess.In(Ticked(cbl_graduation), args)
-            + ") AND c.course_id IN (" + DAccess.In(Ticked(cbl_degree), args) + ") AND a.degree_code IN (" + DAccess.In(Ticked(cbl_branch), args)
-            + ") AND a.semester IN (" + DAccess.In(Ticked(cbl_sem), args) + ") AND a.religion IN (" + DAccess.In(Ticked(cbl_religion), args)
-            + ") AND a.community IN (" + DAccess.In(Ticked(cbl_comm), args) + ")";
+        where += " AND c.stream IN (" + Database.In(Ticked(cbl_stream), args) + ") AND c.edu_level IN (" + Database.In(Ticked(cbl_graduation), args)
+            + ") AND c.course_id IN (" + Database.In(Ticked(cbl_degree), args) + ") AND a.degree_code IN (" + Database.In(Ticked(cbl_branch), args)
+            + ") AND a.semester IN (" + Database.In(Ticked(cbl_sem), args) + ") AND a.religion IN (" + Database.In(Ticked(cbl_religion), args)
+            + ") AND a.community IN (" + Database.In(Ticked(cbl_comm), args) + ")";
         if (cbl_datewise.Checked) {
             DateTime from, to;
             if (!ParseDate(txt_fromdate.Text, out from) || !ParseDate(txt_todate.Text, out to)) {
@@ -331,7 +333,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         ViewState["ReportArgs"] = args.ToArray();
         List<string> order = ColumnOrder.Count > 0 ? ColumnOrder : ReportColumns.Select(c => c[0]).ToList();
         string columns = string.Join(", ", order.Select(o => ReportColumns.First(c => c[0] == o)[1]));
-        DataTable data = DAccess.Select("SELECT a.app_id, " + columns + " FROM applicant a JOIN degree d ON d.degree_code = a.degree_code"
+        DataTable data = Database.Select("SELECT a.app_id, " + columns + " FROM applicant a JOIN degree d ON d.degree_code = a.degree_code"
             + " JOIN course c ON c.course_id = d.course_id JOIN collinfo ci ON ci.college_code = a.college_code WHERE " + where + " ORDER BY a.app_no", args.ToArray());
         if (data.Rows.Count == 0) {
             lbl_norec.Text = "No Records Found";
@@ -460,7 +462,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         string filters = lbl_clgT.Text + ": " + ddlcollege.SelectedItem.Text + "; " + lbl_batch.Text + ": " + ddl_batch.SelectedValue + "; "
             + lbl_degreeT.Text + ": " + txt_degree.Text + "; " + lbl_branchT.Text + ": " + txt_branch.Text + "; " + lbl_semT.Text + ": " + txt_sem.Text;
         if (cbl_datewise.Checked) filters += "; " + lbl_fromdate.Text + " " + txt_fromdate.Text + " " + lbl_todate.Text + " " + txt_todate.Text;
-        Printcontrol.loadspreaddetails(Fpspread1, "Student New Application Report", filters);
+        Printcontrol.ShowPrintCopy(Fpspread1, "Student New Application Report", filters);
     }
 
     // ---- The application record shared by both forms ----
@@ -535,23 +537,23 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         if (AppId == 0) {
             columns.Add("format");
             args.Add(format);
-            DAccess.Execute("INSERT INTO applicant (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", args.ToArray());
-            AppId = Convert.ToInt32(DAccess.Scalar("SELECT app_id FROM applicant WHERE app_no = @p0", values["app_no"]));
+            Database.Execute("INSERT INTO applicant (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", args.ToArray());
+            AppId = Convert.ToInt32(Database.Scalar("SELECT app_id FROM applicant WHERE app_no = @p0", values["app_no"]));
         } else {
             args.Add(AppId);
-            DAccess.Execute("UPDATE applicant SET " + string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) + " WHERE app_id = @p" + columns.Count, args.ToArray());
+            Database.Execute("UPDATE applicant SET " + string.Join(", ", columns.Select((c, i) => c + " = @p" + i)) + " WHERE app_id = @p" + columns.Count, args.ToArray());
         }
         SavePhotos();
         return AppId;
     }
 
     private static bool AppNoTaken(string appNo, int appId) {
-        return DAccess.Scalar("SELECT COUNT(*) FROM applicant WHERE app_no = @p0 AND app_id <> @p1", appNo, appId).ToString() != "0";
+        return Database.Scalar("SELECT COUNT(*) FROM applicant WHERE app_no = @p0 AND app_id <> @p1", appNo, appId).ToString() != "0";
     }
 
     private void DeleteApplication(int appId) {
         foreach (string table in new[] { "app_marks", "app_certificate", "app_document", "app_photo", "app_academic", "app_bank", "app_relation", "applicant" })
-            DAccess.Execute("DELETE FROM " + table + " WHERE app_id = @p0", appId);
+            Database.Execute("DELETE FROM " + table + " WHERE app_id = @p0", appId);
     }
 
     // Photos chosen for the open application wait here (null: removed) until it is stored.
@@ -565,8 +567,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     private void SavePhotos() {
         foreach (KeyValuePair<string, byte[]> p in PendingPhotos) {
-            DAccess.Execute("DELETE FROM app_photo WHERE app_id = @p0 AND kind = @p1", AppId, p.Key);
-            if (p.Value != null) DAccess.Execute("INSERT INTO app_photo VALUES (@p0, @p1, @p2)", AppId, p.Key, p.Value);
+            Database.Execute("DELETE FROM app_photo WHERE app_id = @p0 AND kind = @p1", AppId, p.Key);
+            if (p.Value != null) Database.Execute("INSERT INTO app_photo VALUES (@p0, @p1, @p2)", AppId, p.Key, p.Value);
         }
         PendingPhotos.Clear();
     }
@@ -574,7 +576,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // The photo of the open application as an image URL; "" when it has none.
     private string PhotoUrl(string kind) {
         byte[] image;
-        if (!PendingPhotos.TryGetValue(kind, out image)) image = (byte[])DAccess.Scalar("SELECT image FROM app_photo WHERE app_id = @p0 AND kind = @p1", AppId, kind);
+        if (!PendingPhotos.TryGetValue(kind, out image)) image = (byte[])Database.Scalar("SELECT image FROM app_photo WHERE app_id = @p0 AND kind = @p1", AppId, kind);
         return image == null ? "" : "data:" + ImageType(image) + ";base64," + Convert.ToBase64String(image);
     }
 
@@ -640,7 +642,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Bind(ddlsex, Values("sex"), "Select");
         Bind(ddlregl, Values("religion"), "Select");
         Bind(ddlcomm, Values("community"), "Select");
-        Bind(ddlcourse, DAccess.Select("SELECT DISTINCT edu_level FROM course ORDER BY edu_level DESC"), null);
+        Bind(ddlcourse, Database.Select("SELECT DISTINCT edu_level FROM course ORDER BY edu_level DESC"), null);
         Bind(ddl_seattype, Values("seattype"), "Select");
         Bind(ddlMode, Values("mode"), null);
         Bind(ddlpg, Values("university"), "Select");
@@ -650,12 +652,12 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private static string CollegeAcronym(string college) {
-        return Convert.ToString(DAccess.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", college));
+        return Convert.ToString(Database.Scalar("SELECT acr FROM collinfo WHERE college_code = @p0", college));
     }
 
     // The branches the college offers at the chosen level, as course and department.
     private DataTable Branches(string college, string level, string except) {
-        return DAccess.Select("SELECT c.course_name || ' - ' || d.dept_name, d.degree_code FROM degree d JOIN course c ON c.course_id = d.course_id"
+        return Database.Select("SELECT c.course_name || ' - ' || d.dept_name, d.degree_code FROM degree d JOIN course c ON c.course_id = d.course_id"
             + " WHERE c.college_code = @p0 AND (@p1 IS NULL OR c.edu_level = @p1) AND d.degree_code <> @p2 ORDER BY d.degree_code", college, level, except ?? "");
     }
 
@@ -667,9 +669,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         lblerr.Text = "";
         studimg.ImageUrl = "";
         if (appId > 0) {
-            DataRow row = DAccess.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
+            DataRow row = Database.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
             // The level and the choices follow the stored branch, whichever form stored it.
-            string level = Convert.ToString(DAccess.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", row["degree_code"]));
+            string level = Convert.ToString(Database.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", row["degree_code"]));
             Write(ddlclg, Convert.ToString(row["college_code"]));
             Write(ddlcourse, level);
             Write(ddlMode, Convert.ToString(row["ddlMode"]));
@@ -715,7 +717,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // The semesters a student of the chosen type joins: the first, the third (lateral entry) or
     // any later one (transfer).
     private void BindSemesters() {
-        int duration = Convert.ToInt32(DAccess.Scalar("SELECT duration FROM degree WHERE degree_code = @p0", ddlchoice1.SelectedValue) ?? 0);
+        int duration = Convert.ToInt32(Database.Scalar("SELECT duration FROM degree WHERE degree_code = @p0", ddlchoice1.SelectedValue) ?? 0);
         ddlSemester1.Items.Clear();
         if (ddlMode.SelectedValue == "Lateral") {
             ddlSemester1.Items.Add("3");
@@ -763,7 +765,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         lblerr.Text = "";
         string appNo = CollegeAcronym(ddlclg.SelectedValue) + txtapplno.Text.Trim();
         if (AppNoTaken(appNo, AppId)) lblerr.Text = "Application No already exists";
-        DataTable registered = DAccess.Select(RegisteredStudents + " WHERE r.app_no = @p0", appNo);
+        DataTable registered = Database.Select(RegisteredStudents + " WHERE r.app_no = @p0", appNo);
         if (registered.Rows.Count > 0) ShowAlreadyRegistered(registered);
     }
 
@@ -819,7 +821,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             return;
         }
         if (IsEnquiry.Checked) {
-            DAccess.Execute("INSERT INTO enquiry (enq_no, enq_date, college_code, degree_code, batch_year, stud_name, parent_name, mobile, sex, religion, community, school_name, school_address)"
+            Database.Execute("INSERT INTO enquiry (enq_no, enq_date, college_code, degree_code, batch_year, stud_name, parent_name, mobile, sex, religion, community, school_name, school_address)"
                 + " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)", appNo, date.ToString("yyyy-MM-dd"), ddlclg.SelectedValue, ddlchoice1.SelectedValue,
                 ddlBatch_year.SelectedValue, txtapplname.Text.Trim(), txtfather.Text.Trim(), txtmblno.Text.Trim(), ddlsex.SelectedValue, ddlregl.SelectedValue,
                 ddlcomm.SelectedValue, txtsclname.Text.Trim(), txtscladd.Text.Trim());
@@ -875,7 +877,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // ---- SMS text of the college ----
 
     protected void lbtn_smsContent_Click(object sender, EventArgs e) {
-        txt_SmsMsgPop.Text = Convert.ToString(DAccess.Scalar("SELECT content FROM sms_content WHERE college_code = @p0", ddlclg.SelectedValue));
+        txt_SmsMsgPop.Text = Convert.ToString(Database.Scalar("SELECT content FROM sms_content WHERE college_code = @p0", ddlclg.SelectedValue));
         popSendSms.Visible = true;
     }
 
@@ -884,7 +886,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             Warn("Please enter the SMS content");
             return;
         }
-        DAccess.Execute("INSERT OR REPLACE INTO sms_content VALUES (@p0, @p1)", ddlclg.SelectedValue, txt_SmsMsgPop.Text.Trim());
+        Database.Execute("INSERT OR REPLACE INTO sms_content VALUES (@p0, @p1)", ddlclg.SelectedValue, txt_SmsMsgPop.Text.Trim());
         popSendSms.Visible = false;
         Alert("SMS Content Saved");
     }
@@ -985,16 +987,16 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             new[] { "ddlPartLang2", "language" }, new[] { "ddlPartLang3", "language" }, new[] { "ddlscholarship", "scholarship" } };
         foreach (string[] l in lists) FillList((ListControl)FieldControl(l[0]), Values(l[1]));
         FillList(DropDownList2, Years());
-        FillList(ddlsubreligion, DAccess.Select("SELECT value FROM subreligion ORDER BY rowid"));
+        FillList(ddlsubreligion, Database.Select("SELECT value FROM subreligion ORDER BY rowid"));
         FillList(ddlAcaCourse, Values("ugcourse"));
         FillList(ddlAcaUniv, Values("university"));
-        FillList(ddlAcaBran, DAccess.Select("SELECT DISTINCT dept_name FROM degree ORDER BY dept_name"));
+        FillList(ddlAcaBran, Database.Select("SELECT DISTINCT dept_name FROM degree ORDER BY dept_name"));
         ddlAcaBran.Items.Add("Others");
         FillList(ddlBnkAccFor, Values("accfor"));
         FillList(ddlBnkName, Values("bank"));
         Bind(ddl_collegeRel, Colleges(), null);
-        Bind(txtname_staff, DAccess.Select("SELECT staff_name || ' (' || staff_code || ')', staff_code FROM staff ORDER BY staff_name"), "Select");
-        Bind(ddl_ReferStudent, DAccess.Select("SELECT stud_name || ' (' || roll_no || ')', roll_no FROM registration ORDER BY stud_name"), "Select");
+        Bind(txtname_staff, Database.Select("SELECT staff_name || ' (' || staff_code || ')', staff_code FROM staff ORDER BY staff_name"), "Select");
+        Bind(ddl_ReferStudent, Database.Select("SELECT stud_name || ' (' || roll_no || ')', roll_no FROM registration ORDER BY stud_name"), "Select");
     }
 
     private void OpenFormat2(int appId) {
@@ -1003,7 +1005,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         ClearForm(Format2Core.Select(c => c[1]).Concat(Format2Fields));
         txt_appfromno.Enabled = appId > 0;
         if (appId > 0) {
-            DataRow row = DAccess.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
+            DataRow row = Database.Select("SELECT * FROM applicant WHERE app_id = @p0", appId).Rows[0];
             Write(ddl_college, Convert.ToString(row["college_code"]));
             Bind(ddl_courseone, Branches(ddl_college.SelectedValue, null, null), "Select");
             WriteForm(row, Format2Core, Format2Fields);
@@ -1016,6 +1018,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         LoadDetails();
         btnOpenAca.Visible = btnOpenBnk.Visible = btnOpenRel.Visible = true;
         popAcademic.Visible = popBank.Visible = popRel.Visible = false;
+        btnAcaClear_Click(this, EventArgs.Empty);
+        btnBnkClear_Click(this, EventArgs.Empty);
+        btnRelClear_Click(this, EventArgs.Empty);
         btn_addcertificate.Visible = appId > 0;
         div_cer.Visible = Div3.Visible = popenquiry.Visible = panelphoto.Visible = false;
         btnstept3.Visible = appId == 0;
@@ -1028,7 +1033,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // The qualifying-exam parts of the chosen course's level: HSC marks for UG, the UG
     // degree's details and marks for PG.
     private void ShowQualifyingParts() {
-        bool pg = PgLevel = Convert.ToString(DAccess.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", ddl_courseone.SelectedValue)) == "PG";
+        bool pg = PgLevel = Convert.ToString(Database.Scalar("SELECT c.edu_level FROM degree d JOIN course c ON c.course_id = d.course_id WHERE d.degree_code = @p0", ddl_courseone.SelectedValue)) == "PG";
         pgtable.Visible = pgaddmark.Visible = UgGrid.Visible = GridView_mphil.Visible = btn_addrows.Visible = pgmarkvalue.Visible = pgnewmark.Visible = pg;
         ugsubgrid.Visible = btnugaddrows.Visible = !pg;
     }
@@ -1048,7 +1053,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Show(RadioButton1.Checked, ddldiferentltyable);
         Show(rdbdistinctionsportsYes.Checked, ddldistinctionsports, txt_specify);
         Show(rdbextraactivitesYes.Checked, DropDownList4, txt_specifyNcc);
-        Show(DAccess.Select("SELECT value FROM subreligion WHERE religion = @p0", ddlreligion.SelectedValue).Rows.Count > 0, ddlsubreligion);
+        Show(Database.Select("SELECT value FROM subreligion WHERE religion = @p0", ddlreligion.SelectedValue).Rows.Count > 0, ddlsubreligion);
         foreach (string[] pair in OtherBoxes) {
             ListControl list = (ListControl)FieldControl(pair[0]);
             TextBox box = (TextBox)FieldControl(pair[1]);
@@ -1100,7 +1105,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         txt_appfromno.Enabled = ddl_courseone.SelectedValue.Length > 0;
         if (!txt_appfromno.Enabled) return;
         string acr = CollegeAcronym(ddl_college.SelectedValue);
-        int n = Convert.ToInt32(DAccess.Scalar("SELECT COUNT(*) FROM applicant WHERE college_code = @p0", ddl_college.SelectedValue)) + 1;
+        int n = Convert.ToInt32(Database.Scalar("SELECT COUNT(*) FROM applicant WHERE college_code = @p0", ddl_college.SelectedValue)) + 1;
         while (AppNoTaken(acr + n, 0)) n++;
         txt_appfromno.Text = acr + n;
     }
@@ -1125,7 +1130,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void txtAadharcardno(object sender, EventArgs e) {
         string aadhaar = txt_Aadharcardno.Text.Trim();
         if (aadhaar.Length == 0) return;
-        DataTable students = DAccess.Select(RegisteredStudents + " WHERE r.aadhaar = @p0"
+        DataTable students = Database.Select(RegisteredStudents + " WHERE r.aadhaar = @p0"
             + " UNION ALL SELECT a.app_no, a.stud_name, ci.collname, a.batch_year, a.mobile FROM applicant a LEFT JOIN collinfo ci ON ci.college_code = a.college_code"
             + " WHERE a.aadhaar = @p0 AND a.app_id <> @p1", aadhaar, AppId);
         if (students.Rows.Count > 0) ShowAlreadyRegistered(students);
@@ -1360,23 +1365,23 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     private void SaveMarks() {
-        DAccess.Execute("DELETE FROM app_marks WHERE app_id = @p0", AppId);
+        Database.Execute("DELETE FROM app_marks WHERE app_id = @p0", AppId);
         foreach (object[] g in new[] { new object[] { "ug", UgGrid, UgMarks }, new object[] { "sub", ugsubgrid, SubMarks }, new object[] { "pg", GridView_mphil, PgMarks } }) {
             string[][] stored = ((string[][])g[2]).Where(c => c[0] != "sno").ToArray();
             DataTable rows = ReadGrid((GridView)g[1], (string[][])g[2]);
             for (int i = 0; i < rows.Rows.Count; i++) {
                 List<object> args = new List<object> { AppId, g[0], i + 1 };
                 args.AddRange(stored.Select(c => rows.Rows[i][c[0]]));
-                DAccess.Execute("INSERT INTO app_marks (app_id, grid, row_no, " + string.Join(", ", stored.Select(c => c[0].ToLowerInvariant())) + ") VALUES ("
+                Database.Execute("INSERT INTO app_marks (app_id, grid, row_no, " + string.Join(", ", stored.Select(c => c[0].ToLowerInvariant())) + ") VALUES ("
                     + string.Join(", ", args.Select((a, k) => "@p" + k)) + ")", args.ToArray());
             }
         }
     }
 
     private void LoadMarks() {
-        BindGrid(UgGrid, DAccess.Select("SELECT " + string.Join(", ", UgMarks.Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'ug' ORDER BY row_no", AppId));
-        BindGrid(ugsubgrid, DAccess.Select("SELECT type AS Type, " + string.Join(", ", SubMarks.Skip(1).Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'sub' ORDER BY row_no", AppId));
-        BindGrid(GridView_mphil, DAccess.Select("SELECT row_no AS sno, " + string.Join(", ", PgMarks.Skip(1).Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'pg' ORDER BY row_no", AppId));
+        BindGrid(UgGrid, Database.Select("SELECT " + string.Join(", ", UgMarks.Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'ug' ORDER BY row_no", AppId));
+        BindGrid(ugsubgrid, Database.Select("SELECT type AS Type, " + string.Join(", ", SubMarks.Skip(1).Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'sub' ORDER BY row_no", AppId));
+        BindGrid(GridView_mphil, Database.Select("SELECT row_no AS sno, " + string.Join(", ", PgMarks.Skip(1).Select(c => c[0])) + " FROM app_marks WHERE app_id = @p0 AND grid = 'pg' ORDER BY row_no", AppId));
     }
 
     // ---- Certificates and documents of the format-2 form ----
@@ -1386,7 +1391,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // The certificate list with what is stored for the application: Dummy1 its name (with the
     // stored file), Dummy2 its code, Dummy3 and Dummy4 the original and duplicate marks.
     private void BindCertificates() {
-        GV1.DataSource = DAccess.Select("SELECT c.cert_name || IFNULL(' (' || a.file_name || ')', '') AS Dummy1, c.cert_code AS Dummy2, IFNULL(a.original, 0) AS Dummy3,"
+        GV1.DataSource = Database.Select("SELECT c.cert_name || IFNULL(' (' || a.file_name || ')', '') AS Dummy1, c.cert_code AS Dummy2, IFNULL(a.original, 0) AS Dummy3,"
             + " IFNULL(a.duplicate, 0) AS Dummy4, a.cert_no FROM certificate c LEFT JOIN app_certificate a ON a.cert_code = c.cert_code AND a.app_id = @p0 ORDER BY c.cert_code", AppId);
         GV1.DataBind();
     }
@@ -1403,28 +1408,23 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         ((TextBox)e.Row.FindControl("txt_certificate")).Text = Convert.ToString(((DataRowView)e.Row.DataItem)["cert_no"]);
     }
 
-    // Stores each certificate's marks, number and file, and the documents of Div3; nothing is
-    // stored when no file is chosen.
+    // Stores each certificate's marks and number, with its file when one is chosen, and the
+    // chosen documents of Div3.
     protected void btn_upload_Click(object sender, EventArgs e) {
-        List<FileUpload> files = Documents.Select(d => (FileUpload)FieldControl(d)).Concat(GV1.Rows.Cast<GridViewRow>().Select(r => (FileUpload)r.FindControl("file_uplod"))).ToList();
-        if (!files.Any(f => f.HasFile)) {
-            Warn("Please choose a file to upload");
-            return;
-        }
         foreach (GridViewRow row in GV1.Rows) {
             FileUpload file = (FileUpload)row.FindControl("file_uplod");
             string code = ((Label)row.FindControl("lbl_certval")).Text;
-            object[] old = DAccess.Select("SELECT file_name, file FROM app_certificate WHERE app_id = @p0 AND cert_code = @p1", AppId, code).Rows.Cast<DataRow>().Select(r => r.ItemArray).FirstOrDefault();
-            DAccess.Execute("DELETE FROM app_certificate WHERE app_id = @p0 AND cert_code = @p1", AppId, code);
-            DAccess.Execute("INSERT INTO app_certificate VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", AppId, code, ((CheckBox)row.FindControl("chk_orginal")).Checked ? 1 : 0,
+            object[] old = Database.Select("SELECT file_name, file FROM app_certificate WHERE app_id = @p0 AND cert_code = @p1", AppId, code).Rows.Cast<DataRow>().Select(r => r.ItemArray).FirstOrDefault();
+            Database.Execute("DELETE FROM app_certificate WHERE app_id = @p0 AND cert_code = @p1", AppId, code);
+            Database.Execute("INSERT INTO app_certificate VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", AppId, code, ((CheckBox)row.FindControl("chk_orginal")).Checked ? 1 : 0,
                 ((CheckBox)row.FindControl("chk_Duplicate")).Checked ? 1 : 0, ((TextBox)row.FindControl("txt_certificate")).Text.Trim(),
                 file.HasFile ? file.FileName : old == null ? null : old[0], file.HasFile ? file.FileBytes : old == null ? null : old[1]);
         }
         foreach (string d in Documents) {
             FileUpload file = (FileUpload)FieldControl(d);
             if (!file.HasFile) continue;
-            DAccess.Execute("DELETE FROM app_document WHERE app_id = @p0 AND kind = @p1", AppId, d);
-            DAccess.Execute("INSERT INTO app_document VALUES (@p0, @p1, @p2, @p3)", AppId, d, file.FileName, file.FileBytes);
+            Database.Execute("DELETE FROM app_document WHERE app_id = @p0 AND kind = @p1", AppId, d);
+            Database.Execute("INSERT INTO app_document VALUES (@p0, @p1, @p2, @p3)", AppId, d, file.FileName, file.FileBytes);
         }
         BindCertificates();
         Alert("Files Uploaded Successfully");
@@ -1432,7 +1432,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     // After the document uploads, the files stored for them.
     private void ShowStoredDocuments() {
-        string stored = string.Join(", ", DAccess.Select("SELECT kind, file_name FROM app_document WHERE app_id = @p0 ORDER BY kind", AppId).Rows.Cast<DataRow>()
+        string stored = string.Join(", ", Database.Select("SELECT kind, file_name FROM app_document WHERE app_id = @p0 ORDER BY kind", AppId).Rows.Cast<DataRow>()
             .Select(r => HttpUtility.HtmlEncode(r["kind"] + ": " + r["file_name"])));
         if (stored.Length > 0) Div3.Controls.Add(new LiteralControl("<div class=\"storedfiles\">Stored: " + stored + "</div>"));
     }
@@ -1446,6 +1446,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         txtfromdate.Text = DateTime.Today.AddMonths(-1).ToString("dd/MM/yyyy");
         txttodate.Text = DateTime.Today.ToString("dd/MM/yyyy");
         lbl_error3.Visible = lbl_search3.Visible = Fp_Enquery.Visible = btn_save2.Visible = false;
+        ViewState["EnquiryId"] = null;
         popenquiry.Visible = true;
     }
 
@@ -1454,7 +1455,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void ddlcollege2_SelectedIndexChanged(object sender, EventArgs e) {
-        FillChecks(cbldegree, cbdegree, txtdegree, DAccess.Select("SELECT course_name, course_id FROM course WHERE college_code = @p0 ORDER BY course_id", ddl_collegename2.SelectedValue), lbldegree.Text.Trim().Length > 0 ? lbldegree.Text : "Degree");
+        FillChecks(cbldegree, cbdegree, txtdegree, Database.Select("SELECT course_name, course_id FROM course WHERE college_code = @p0 ORDER BY course_id", ddl_collegename2.SelectedValue), lbldegree.Text.Trim().Length > 0 ? lbldegree.Text : "Degree");
     }
 
     protected void cbdegree_checkedchange(object sender, EventArgs e) {
@@ -1489,17 +1490,19 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // Lists the enquiries of the college's ticked degrees in the date range.
     protected void btnView_go_Click(object sender, EventArgs e) {
         Fp_Enquery.Visible = btn_save2.Visible = lbl_search3.Visible = false;
+        ViewState["EnquiryId"] = null;
         DateTime from, to;
         if (!EnquiryDates(out from, out to)) return;
         List<object> args = new List<object> { ddl_collegename2.SelectedValue, from.ToString("yyyy-MM-dd"), to.ToString("yyyy-MM-dd") };
-        DataTable rows = DAccess.Select("SELECT e.enq_id, e.enq_no, e.enq_date, e.stud_name, e.parent_name, e.mobile, c.course_name || ' - ' || d.dept_name FROM enquiry e"
+        DataTable rows = Database.Select("SELECT e.enq_id, e.enq_no, e.enq_date, e.stud_name, e.parent_name, e.mobile, c.course_name || ' - ' || d.dept_name FROM enquiry e"
             + " JOIN degree d ON d.degree_code = e.degree_code JOIN course c ON c.course_id = d.course_id WHERE e.college_code = @p0 AND e.enq_date BETWEEN @p1 AND @p2"
-            + " AND c.course_id IN (" + DAccess.In(Ticked(cbldegree), args) + ") ORDER BY e.enq_date, e.enq_id", args.ToArray());
+            + " AND c.course_id IN (" + Database.In(Ticked(cbldegree), args) + ") ORDER BY e.enq_date, e.enq_id", args.ToArray());
         if (rows.Rows.Count == 0) {
             lbl_search3.Text = "No Records Found";
             lbl_search3.Visible = true;
             return;
         }
+        foreach (DataRow r in rows.Rows) r["enq_date"] = DayFirst(Convert.ToString(r["enq_date"]));
         FillSpread(Fp_Enquery, new[] { "Enquiry No", "Date", "Student Name", "Parent Name", "Mobile No", "Course" }, rows);
         Fp_Enquery.Sheets[0].AutoPostBack = true;
         Fp_Enquery.Visible = btn_save2.Visible = true;
@@ -1535,7 +1538,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     // Ok: the chosen enquiry's student goes into the application form.
     protected void btnsav_Click(object sender, EventArgs e) {
-        DataTable found = DAccess.Select("SELECT * FROM enquiry WHERE enq_id = @p0", ViewState["EnquiryId"] ?? "");
+        DataTable found = Database.Select("SELECT * FROM enquiry WHERE enq_id = @p0", ViewState["EnquiryId"] ?? "");
         if (found.Rows.Count == 0) {
             lbl_error3.Text = "Please select an enquiry student";
             lbl_error3.Visible = true;
@@ -1554,6 +1557,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         Write(ddlreligion, Convert.ToString(enquiry["religion"]));
         Write(ddlcoummunity, Convert.ToString(enquiry["community"]));
         txt_Name_of_school.Text = Convert.ToString(enquiry["school_name"]);
+        ViewState["EnquiryId"] = null;
         popenquiry.Visible = false;
     }
 
@@ -1575,13 +1579,13 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // Keeps the chosen image (or its removal, with null) for the application; a stored
     // application keeps it at once.
     private void SetPhoto(string kind, byte[] image) {
+        lblphotoerr.Text = "";
         PendingPhotos[kind] = image;
         if (AppId > 0) SavePhotos();
         ShowPhotos();
     }
 
     private void SavePhoto(FileUpload file, string kind) {
-        lblphotoerr.Text = "";
         if (!file.HasFile || ImageType(file.FileBytes) == null) {
             lblphotoerr.Text = "Please choose an image file (PNG, JPEG or GIF)";
             return;
@@ -1732,35 +1736,40 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     protected void ddl_collegeRel_SelectedIndexchange(object sender, EventArgs e) {
         if (ddlRelType.SelectedValue == "Student") {
-            Bind(ddlrelBatch, DAccess.Select("SELECT DISTINCT batch_year FROM registration WHERE college_code = @p0 ORDER BY batch_year DESC", ddl_collegeRel.SelectedValue), "Select");
+            Bind(ddlrelBatch, Database.Select("SELECT DISTINCT batch_year FROM registration WHERE college_code = @p0 ORDER BY batch_year DESC", ddl_collegeRel.SelectedValue), "Select");
             ddlrelBatch_IndexChange(sender, e);
         } else {
-            Bind(ddldeptRel, DAccess.Select("SELECT DISTINCT dept_name FROM staff WHERE college_code = @p0 ORDER BY dept_name", ddl_collegeRel.SelectedValue), "Select");
+            Bind(ddldeptRel, Database.Select("SELECT DISTINCT dept_name FROM staff WHERE college_code = @p0 ORDER BY dept_name", ddl_collegeRel.SelectedValue), "Select");
             ddldeptRel_indexchange(sender, e);
         }
     }
 
     protected void ddlrelBatch_IndexChange(object sender, EventArgs e) {
-        Bind(ddldegRel, DAccess.Select("SELECT DISTINCT c.course_name, c.course_id FROM registration r JOIN degree d ON d.degree_code = r.degree_code JOIN course c ON c.course_id = d.course_id"
+        Bind(ddldegRel, Database.Select("SELECT DISTINCT c.course_name, c.course_id FROM registration r JOIN degree d ON d.degree_code = r.degree_code JOIN course c ON c.course_id = d.course_id"
             + " WHERE r.college_code = @p0 AND r.batch_year = @p1 ORDER BY c.course_id", ddl_collegeRel.SelectedValue, ddlrelBatch.SelectedValue), "Select");
         ddldegRel_Indexchange(sender, e);
     }
 
     protected void ddldegRel_Indexchange(object sender, EventArgs e) {
-        Bind(ddldeptRel, DAccess.Select("SELECT DISTINCT d.dept_name, d.degree_code FROM registration r JOIN degree d ON d.degree_code = r.degree_code"
+        Bind(ddldeptRel, Database.Select("SELECT DISTINCT d.dept_name, d.degree_code FROM registration r JOIN degree d ON d.degree_code = r.degree_code"
             + " WHERE r.college_code = @p0 AND r.batch_year = @p1 AND d.course_id = @p2 ORDER BY d.degree_code", ddl_collegeRel.SelectedValue, ddlrelBatch.SelectedValue, ddldegRel.SelectedValue), "Select");
         ddldeptRel_indexchange(sender, e);
     }
 
-    // The students or staff members of the chosen department; the phone box takes the one listed first.
+    // The students or staff members of the chosen department.
     protected void ddldeptRel_indexchange(object sender, EventArgs e) {
         DataTable people = ddlRelType.SelectedValue == "Student"
-            ? DAccess.Select("SELECT stud_name || ' (' || roll_no || ')', mobile FROM registration WHERE college_code = @p0 AND batch_year = @p1 AND degree_code = @p2 ORDER BY stud_name",
+            ? Database.Select("SELECT stud_name || ' (' || roll_no || ')', mobile FROM registration WHERE college_code = @p0 AND batch_year = @p1 AND degree_code = @p2 ORDER BY stud_name",
                 ddl_collegeRel.SelectedValue, ddlrelBatch.SelectedValue, ddldeptRel.SelectedValue)
-            : DAccess.Select("SELECT staff_name || ' (' || staff_code || ')', mobile FROM staff WHERE college_code = @p0 AND dept_name = @p1 ORDER BY staff_name",
+            : Database.Select("SELECT staff_name || ' (' || staff_code || ')', mobile FROM staff WHERE college_code = @p0 AND dept_name = @p1 ORDER BY staff_name",
                 ddl_collegeRel.SelectedValue, ddldeptRel.SelectedValue);
         Bind(ddlRelName, people, "Select");
-        txtRelPhone.Text = people.Rows.Count > 0 ? Convert.ToString(people.Rows[0][1]) : "";
+        ddlRelName_SelectedIndexChanged(sender, e);
+    }
+
+    // The phone box shows the chosen relative's phone.
+    protected void ddlRelName_SelectedIndexChanged(object sender, EventArgs e) {
+        txtRelPhone.Text = ddlRelName.SelectedValue;
     }
 
     protected void addRelDetails(object sender, EventArgs e) {
@@ -1788,12 +1797,12 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     private void SaveDetails() {
         for (int t = 0; t < DetailTables.Length; t++) {
-            DAccess.Execute("DELETE FROM " + DetailTables[t][0] + " WHERE app_id = @p0", AppId);
+            Database.Execute("DELETE FROM " + DetailTables[t][0] + " WHERE app_id = @p0", AppId);
             SheetView sheet = DetailSpreads[t].Sheets[0];
             for (int r = 0; r < sheet.RowCount; r++) {
                 List<object> args = new List<object> { AppId, r + 1 };
                 for (int c = 0; c < sheet.ColumnCount; c++) args.Add(sheet.Cells[r, c].Text);
-                DAccess.Execute("INSERT INTO " + DetailTables[t][0] + " VALUES (" + string.Join(", ", args.Select((a, k) => "@p" + k)) + ")", args.ToArray());
+                Database.Execute("INSERT INTO " + DetailTables[t][0] + " VALUES (" + string.Join(", ", args.Select((a, k) => "@p" + k)) + ")", args.ToArray());
             }
         }
     }
@@ -1801,7 +1810,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     private void LoadDetails() {
         string[][] columns = { AcademicColumns, BankColumns, RelationColumns };
         for (int t = 0; t < DetailTables.Length; t++) {
-            DataTable rows = DAccess.Select("SELECT row_no, " + DetailTables[t][1] + " FROM " + DetailTables[t][0] + " WHERE app_id = @p0 ORDER BY row_no", AppId);
+            DataTable rows = Database.Select("SELECT row_no, " + DetailTables[t][1] + " FROM " + DetailTables[t][0] + " WHERE app_id = @p0 ORDER BY row_no", AppId);
             FillSpread(DetailSpreads[t], columns[t], rows);
         }
     }

@@ -24,6 +24,7 @@ public class DetailTests {
         Applications.Open(b, appNo, "2").Click("btnOpenAca");
         Assert.Equal(2, Rows(b, "spreadAcaDet").Count);
         Assert.Equal(new[] { "BCA", "Periyar University", "Mathematics", "Second College", "800", "900" }, Rows(b, "spreadAcaDet")[1]);
+        Assert.Equal("", b.Value("txtAcaInstitute"));
     }
 
     [Fact]
@@ -47,11 +48,13 @@ public class DetailTests {
         string appNo = Format2Tests.AddFormat2(b, "Related", "");
         Applications.Open(b, appNo, "2").Click("btnOpenRel");
         b.Set("ddlrelBatch", "2023").PostBack("ddlrelBatch").Set("ddldegRel", "1").PostBack("ddldegRel").Set("ddldeptRel", "2").PostBack("ddldeptRel");
+        Assert.Equal("", b.Value("txtRelPhone"));
+        b.Set("ddlRelName", "9876500002").PostBack("ddlRelName");
         Assert.Equal("9876500002", b.Value("txtRelPhone"));
-        b.Set("ddlRelName", "9876500002").Set("txtrelRelship", "Brother").Click("btnAddRelDet");
+        b.Set("txtrelRelship", "Brother").Click("btnAddRelDet");
         b.Set("ddlRelType", "Staff").PostBack("ddlRelType");
         Assert.False(b.Has("ddlrelBatch"));
-        b.Set("ddldeptRel", "Computer Science").PostBack("ddldeptRel").Set("ddlRelName", "9840011111").Set("txtrelRelship", "Uncle").Click("btnAddRelDet");
+        b.Set("ddldeptRel", "Computer Science").PostBack("ddldeptRel").Set("ddlRelName", "9840011111").PostBack("ddlRelName").Set("txtrelRelship", "Uncle").Click("btnAddRelDet");
         b.Click("btnCloseRel").Click("btn_fromate2update");
         Applications.Open(b, appNo, "2").Click("btnOpenRel");
         var rows = Rows(b, "spreadRelation");

@@ -25,6 +25,9 @@ public class EnquiryPhotoTests {
         int row = rows.FindIndex(r => r.Contains("Enquiring Ezhil")) - 1;
         Assert.True(row >= 0);
         Assert.Equal("B.Sc - Mathematics", rows[row + 1][6]);
+        Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), rows[row + 1][2]);
+        b.PostBack("Fp_Enquery", row + ",3").Click("btn_view").Click("btn_save2");
+        Assert.Equal("Please select an enquiry student", b.Text("lbl_error3"));
         b.PostBack("Fp_Enquery", row + ",3").Click("btn_save2");
         Assert.False(b.Has("popenquiry"));
         Assert.Equal("Enquiring Ezhil", b.Value("txt_FName_app"));
@@ -49,6 +52,7 @@ public class EnquiryPhotoTests {
         open();
         b.Click("Btnsavfather", new Dictionary<string, Tuple<string, byte[]>> { { "fulfatp", Tuple.Create("dad.txt", new byte[] { 1, 2, 3, 4 }) } });
         Assert.Equal("Please choose an image file (PNG, JPEG or GIF)", b.Text("lblphotoerr"));
+        Assert.Equal("", b.Click("btnrmv_mother").Text("lblphotoerr"));
         b.Click("Btnsavfather", new Dictionary<string, Tuple<string, byte[]>> { { "fulfatp", Tuple.Create("dad.png", Photo.Png) } });
         Assert.Contains("data:image/png;base64,", b.Element("imgfatp"));
         b.Click("Button2").Click("btnExit");

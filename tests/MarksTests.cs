@@ -63,14 +63,13 @@ public class MarksTests {
     }
 
     [Fact]
-    public void CertificatesAndDocumentsAreStoredAndListedAndAnEmptyUploadIsRefused() {
+    public void CertificatesAndDocumentsAreStoredAndListedWithOrWithoutAFile() {
         Browser b = new Browser(site).Open();
         string appNo = Format2Tests.AddFormat2(b, "Certified", "");
         Applications.Open(b, appNo, "2").Click("btn_addcertificate");
         Assert.Equal(5, b.Names("file_uplod").Count);
-        b.Click("btn_upload");
-        Assert.Equal("Please choose a file to upload", b.Text("lblalert"));
-        b.Click("btn_alertclose").Click("btn_addcertificate");
+        b.TickRow("chk_Duplicate", 0, true).SetRow("txt_certificate", 0, "TC77").Click("btn_upload");
+        b.Click("btn_errorclose").Click("btn_addcertificate");
         b.TickRow("chk_orginal", 2, true).SetRow("txt_certificate", 2, "CC1234");
         b.Click("btn_upload", new Dictionary<string, Tuple<string, byte[]>> {
             { "sslcupload", Tuple.Create("sslc.pdf", new byte[] { 37, 80, 68, 70 }) }, { b.Names("file_uplod")[2], Tuple.Create("community.pdf", new byte[] { 1, 2, 3 }) } });
@@ -79,6 +78,8 @@ public class MarksTests {
         Assert.Contains("Community Certificate (community.pdf)", b.Text("GV1"));
         Assert.Equal("CC1234", b.ValueRow("txt_certificate", 2));
         Assert.Equal("on", b.ValueRow("chk_orginal", 2));
+        Assert.Equal("TC77", b.ValueRow("txt_certificate", 0));
+        Assert.Equal("on", b.ValueRow("chk_Duplicate", 0));
         Assert.Contains("sslc.pdf", b.Element("Div3"));
     }
 }

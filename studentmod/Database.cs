@@ -11,7 +11,7 @@ using Mono.Data.Sqlite;
 /// in the order given. The database is created from App_Data/schema.sql and
 /// App_Data/masterdata.sql the first time it is opened.
 /// </summary>
-public static class DAccess {
+public static class Database {
     private static readonly object creating = new object();
 
     private static SqliteConnection Open() {
