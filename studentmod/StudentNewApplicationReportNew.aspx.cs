@@ -23,6 +23,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     protected void Page_Load(object sender, EventArgs e) {
         // Generate's warning shows in imgAlert, outside upExamDet, so Generate posts the whole page.
         ScriptManager1.RegisterPostBackControl(btnGrid);
+        // Choosing a relative posts back to show their phone.
         ddlRelName.AutoPostBack = true;
         ddlRelName.SelectedIndexChanged += ddlRelName_SelectedIndexChanged;
         PostBackOnChoice(new WebControl[] { rdbexy, rdbexN, RadioButton1, RadioButton2, rdbdistinctionsportsYes, rdbdistinctionsportsNo, rdbextraactivitesYes,
