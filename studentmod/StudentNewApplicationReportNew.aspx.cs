@@ -1072,7 +1072,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     // After every control's PreRender, so that a form opened from a report row is included.
     protected override void OnPreRenderComplete(EventArgs e) {
         base.OnPreRenderComplete(e);
-        ShowChoices();
+        if (popview.Visible || popaddnewF2.Visible) ShowChoices();
         if (popaddnewF2.Visible && Div3.Visible) ShowStoredDocuments();
     }
 

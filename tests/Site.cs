@@ -150,9 +150,13 @@ public sealed class Browser {
             f[name + ".x"] = "5";
             f[name + ".y"] = "5";
         } else {
-            f[name] = Regex.Match(Html, "name=\"" + Regex.Escape(name) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
+            f[name] = ButtonValue(name);
         }
         return Send(f, files);
+    }
+
+    private string ButtonValue(string name) {
+        return Regex.Match(Html, "name=\"" + Regex.Escape(name) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
     }
 
     // A link button posts back through the __doPostBack call in its href.
@@ -164,7 +168,8 @@ public sealed class Browser {
         return Send(f, null);
     }
 
-    private Browser Send(Dictionary<string, string> f, Dictionary<string, Tuple<string, byte[]>> files) {
+    // Posts the form; a partial postback asks for the update panels' delta, as the page's script does.
+    private Browser Send(Dictionary<string, string> f, Dictionary<string, Tuple<string, byte[]>> files, bool partial = false) {
         HttpContent content;
         if (files == null) {
             content = new StringContent(string.Join("&", f.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded");
@@ -174,7 +179,9 @@ public sealed class Browser {
             foreach (KeyValuePair<string, Tuple<string, byte[]>> p in files) m.Add(new ByteArrayContent(p.Value.Item2), p.Key.Contains("$") ? p.Key : Name(p.Key), p.Value.Item1);
             content = m;
         }
-        return Read(client.PostAsync(site.Url, content).Result);
+        HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, site.Url) { Content = content };
+        if (partial) request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+        return Read(client.SendAsync(request).Result);
     }
 
     public Browser Read(HttpResponseMessage r) {
@@ -261,11 +268,8 @@ public sealed class Browser {
         string panel = Regex.Match(Html, "'[tf]([^']*\\$" + Regex.Escape(panelId) + ")'").Groups[1].Value, button = Name(buttonId);
         f[Regex.Match(Html, "_initialize\\('([^']*)'").Groups[1].Value] = panel + "|" + button;
         f["__ASYNCPOST"] = "true";
-        f[button] = Regex.Match(Html, "name=\"" + Regex.Escape(button) + "\"[^>]*value=\"([^\"]*)\"").Groups[1].Value;
-        HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, site.Url) {
-            Content = new StringContent(string.Join("&", f.Select(p => HttpUtility.UrlEncode(p.Key) + "=" + HttpUtility.UrlEncode(p.Value))), System.Text.Encoding.UTF8, "application/x-www-form-urlencoded") };
-        request.Headers.Add("X-MicrosoftAjax", "Delta=true");
-        string delta = client.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+        f[button] = ButtonValue(button);
+        string delta = System.Text.Encoding.UTF8.GetString(Send(f, null, true).Body);
         for (int i = 0; i < delta.Length; ) {
             string[] head = delta.Substring(i).Split(new[] { '|' }, 4);
             int length = int.Parse(head[0]);
