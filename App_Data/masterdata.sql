@@ -34,7 +34,6 @@ INSERT INTO textval VALUES ('university', 'University of Madras'), ('university'
 INSERT INTO textval VALUES ('ugcourse', 'B.Sc'), ('ugcourse', 'B.Com'), ('ugcourse', 'B.A'), ('ugcourse', 'BCA'), ('ugcourse', 'BBA'), ('ugcourse', 'Others');
 INSERT INTO textval VALUES ('language', 'Tamil'), ('language', 'Hindi'), ('language', 'French'), ('language', 'Arabic'), ('language', 'Others');
 INSERT INTO textval VALUES ('scholarship', 'First Graduate'), ('scholarship', 'BC/MBC Scholarship'), ('scholarship', 'SC/ST Scholarship'), ('scholarship', 'Others');
-INSERT INTO textval VALUES ('disability', 'Visually Challanged'), ('disability', 'Physically Challanged'), ('disability', 'Learning Disability'), ('disability', 'Others');
 INSERT INTO textval VALUES ('sports', 'Athletics'), ('sports', 'Cricket'), ('sports', 'Football'), ('sports', 'Kabaddi'), ('sports', 'Others');
 INSERT INTO textval VALUES ('activity', 'NCC'), ('activity', 'NSS'), ('activity', 'Music'), ('activity', 'Dance'), ('activity', 'Others');
 INSERT INTO textval VALUES ('relation', 'Father'), ('relation', 'Mother'), ('relation', 'Brother'), ('relation', 'Sister'), ('relation', 'Spouse'), ('relation', 'Others');

@@ -26,8 +26,9 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         // Choosing a relative posts back to show their phone.
         ddlRelName.AutoPostBack = true;
         ddlRelName.SelectedIndexChanged += ddlRelName_SelectedIndexChanged;
+        rdbsameyes.CheckedChanged += rdbsameyes_CheckedChanged;
         PostBackOnChoice(new WebControl[] { rdbexy, rdbexN, RadioButton1, RadioButton2, rdbdistinctionsportsYes, rdbdistinctionsportsNo, rdbextraactivitesYes,
-            rdbextraactivitesNo, ddlreligion }.Concat(OtherBoxes.Select(pair => (WebControl)FieldControl(pair[0]))));
+            rdbextraactivitesNo, ddlreligion, rdbsameyes }.Concat(OtherBoxes.Select(pair => (WebControl)FieldControl(pair[0]))));
         if (IsPostBack) return;
         // The captions of the filters are kept in the hidden labels for the report's title lines.
         lbl_clgT.Text = lbl_clgname.Text;
@@ -958,7 +959,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     private static void PostBackOnChoice(IEnumerable<WebControl> answers) {
         foreach (WebControl answer in answers) {
             ListControl list = answer as ListControl;
-            answer.Attributes.Remove(list != null ? "onchange" : "onclick");
+            answer.Attributes.Remove("onchange");
+            answer.Attributes.Remove("onclick");
             if (list != null) list.AutoPostBack = true; else ((CheckBox)answer).AutoPostBack = true;
         }
     }
@@ -983,7 +985,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
             new[] { "ddloccupation", "occupation" }, new[] { "ddlmotheroccupation", "occupation" }, new[] { "ddlcstate", "state" }, new[] { "ddlpstate", "state" },
             new[] { "ddlccountry", "country" }, new[] { "ddlpcountry", "country" }, new[] { "ddlstatequalify", "state" }, new[] { "ddlmediumstudy", "medium" },
             new[] { "ddlmediumofstudyXII", "medium" }, new[] { "ddlexaminationug", "board" }, new[] { "ddlexamination", "examination" }, new[] { "ddlUniv", "university" },
-            new[] { "ddlrefConsName", "consultant" }, new[] { "ddlRefAgent", "agent" }, new[] { "ddlRefState", "state" }, new[] { "ddldiferentltyable", "disability" },
+            new[] { "ddlrefConsName", "consultant" }, new[] { "ddlRefAgent", "agent" }, new[] { "ddlRefState", "state" },
             new[] { "ddldistinctionsports", "sports" }, new[] { "DropDownList4", "activity" }, new[] { "ddlInsureNominee", "relation" },
             new[] { "ddlPartLang2", "language" }, new[] { "ddlPartLang3", "language" }, new[] { "ddlscholarship", "scholarship" } };
         foreach (string[] l in lists) FillList((ListControl)FieldControl(l[0]), Values(l[1]));
@@ -1067,6 +1069,15 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
 
     private static void Show(bool shown, params WebControl[] controls) {
         foreach (WebControl c in controls) c.Style["display"] = shown ? "block" : "none";
+    }
+
+    // Same address Yes copies the communication address into the permanent one, as the page
+    // script did in the browser.
+    protected void rdbsameyes_CheckedChanged(object sender, EventArgs e) {
+        if (!rdbsameyes.Checked) return;
+        string[] permanent = "txt_address1 txt_address2 txt_address3 txt_Pcity txt_potherstate txt_postelcode txt_std txt_phonenumber ddlpstate ddlpcountry".Split(' ');
+        string[] communication = "txt_caddress1 txt_caddress2 txt_caddress3 txt_ccity txt_cotherstate txt_cpostelcode txt_cstd txt_cphonenumber ddlcstate ddlccountry".Split(' ');
+        for (int i = 0; i < permanent.Length; i++) Write(FieldControl(permanent[i]), Read(FieldControl(communication[i])));
     }
 
     // After every control's PreRender, so that a form opened from a report row is included.

@@ -71,6 +71,27 @@ public class Format2Tests {
     }
 
     [Fact]
+    public void TheDifferentlyAbledListHasEachItemOnceAndKeepsItsChoice() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Abled", "");
+        Applications.Open(b, appNo, "2").Choose("Same2", "RadioButton1").Set("ddldiferentltyable", "2").Click("btn_fromate2update");
+        Applications.Open(b, appNo, "2");
+        Assert.Equal(new[] { "Select", "Visually Challanged", "Physically Challanged", "Learning Disability", "Others" }, b.Options("ddldiferentltyable").Select(o => o.Value));
+        Assert.Equal("2", b.Value("ddldiferentltyable"));
+    }
+
+    [Fact]
+    public void SameAddressYesCopiesTheCommunicationAddressAndTheCopyIsStored() {
+        Browser b = new Browser(site).Open();
+        string appNo = AddFormat2(b, "Same", "");
+        Applications.Open(b, appNo, "2").Set("txt_ccity", "Madurai").Set("ddlccountry", "India").Choose("Same9", "rdbsameyes").PostBack("rdbsameyes");
+        string[] permanent = { "txt_address1", "txt_Pcity", "txt_potherstate", "ddlpstate", "ddlpcountry" };
+        Assert.Equal(new[] { "4 Church Street", "Madurai", "Goa", "Others", "India" }, permanent.Select(b.Value));
+        Applications.Open(b.Click("btn_fromate2update"), appNo, "2");
+        Assert.Equal(new[] { "4 Church Street", "Madurai", "Goa", "Others", "India" }, permanent.Select(b.Value));
+    }
+
+    [Fact]
     public void AnUpdateOnEachTabIsKept() {
         Browser b = new Browser(site).Open();
         string appNo = AddFormat2(b, "Update", "");
