@@ -86,9 +86,10 @@ public class Format2Tests {
         string appNo = AddFormat2(b, "Same", "");
         Applications.Open(b, appNo, "2").Set("txt_ccity", "Madurai").Set("ddlccountry", "India").Choose("Same9", "rdbsameyes").PostBack("rdbsameyes");
         string[] permanent = { "txt_address1", "txt_Pcity", "txt_potherstate", "ddlpstate", "ddlpcountry" };
-        Assert.Equal(new[] { "4 Church Street", "Madurai", "Goa", "Others", "India" }, permanent.Select(b.Value));
+        string[] copied = { "4 Church Street", "Madurai", "Goa", "Others", "India" };
+        Assert.Equal(copied, permanent.Select(b.Value));
         Applications.Open(b.Click("btn_fromate2update"), appNo, "2");
-        Assert.Equal(new[] { "4 Church Street", "Madurai", "Goa", "Others", "India" }, permanent.Select(b.Value));
+        Assert.Equal(copied, permanent.Select(b.Value));
     }
 
     [Fact]
