@@ -434,41 +434,31 @@ namespace ASP {
             __w.Write(this.ddlcstate.ClientID);
             __w.Write("\").selectedIndex].text == \"Others\") {\r\n                        document.getElementById(\"");
             __w.Write(this.ddlpstate.ClientID);
-            __w.Write("\").options[document.getElementById(\"");
-            __w.Write(this.ddlpstate.ClientID);
-            // This copies the communication state's text onto the selected permanent-state option,
-            // changing that option's label. The option's value and the selected index stay as they
-            // were.
-            __w.Write("\").selectedIndex].text = document.getElementById(\"");
+            // This selects the permanent-state option whose value matches the communication state,
+            // so the selection and the posted value follow it.
+            __w.Write("\").value = document.getElementById(\"");
             __w.Write(this.ddlcstate.ClientID);
-            __w.Write("\").options[document.getElementById(\"");
-            __w.Write(this.ddlcstate.ClientID);
-            __w.Write("\").selectedIndex].text;\r\n                        document.getElementById(\"");
-            __w.Write(this.txt_cotherstate.ClientID);
-            // In the "Others" branch, the communication other-state box is shown and assigned its
-            // own value. txt_potherstate already received the copy earlier in this block.
+            __w.Write("\").value;\r\n                        document.getElementById(\"");
+            __w.Write(this.txt_potherstate.ClientID);
+            // In the "Others" branch, the permanent other-state box is shown with the copied value.
             __w.Write("\").style.display = \"block\";\r\n                        document.getElementById(\"");
-            __w.Write(this.txt_cotherstate.ClientID);
+            __w.Write(this.txt_potherstate.ClientID);
             __w.Write("\").value = document.getElementById(\"");
             __w.Write(this.txt_cotherstate.ClientID);
             __w.Write("\").value;\r\n                    }\r\n                    else {\r\n                        document.getElementById(\"");
             __w.Write(this.ddlpstate.ClientID);
-            __w.Write("\").options[document.getElementById(\"");
-            __w.Write(this.ddlpstate.ClientID);
-            __w.Write("\").selectedIndex].text = document.getElementById(\"");
+            __w.Write("\").value = document.getElementById(\"");
             __w.Write(this.ddlcstate.ClientID);
-            __w.Write("\").options[document.getElementById(\"");
-            __w.Write(this.ddlcstate.ClientID);
-            __w.Write("\").selectedIndex].text;\r\n                        document.getElementById(\"");
+            __w.Write("\").value;\r\n                        document.getElementById(\"");
             // When the state is not "Others", the permanent other-state box is hidden.
             __w.Write(this.txt_potherstate.ClientID);
             __w.Write("\").style.display = \"none\";\r\n                    }\r\n                    document.getElementById(\"");
-            // The country is copied by text onto the selected permanent-country option, the same
-            // way as the state.
+            // The permanent-country option whose value matches the communication country is
+            // selected, the same way as the state.
             __w.Write(this.ddlpcountry.ClientID);
-            __w.Write("\").options[document.getElementById(\"");
-            __w.Write(this.ddlpcountry.ClientID);
-            __w.Write("\").selectedIndex].text = document.getElementById(\"");
+            __w.Write("\").value = document.getElementById(\"");
+            __w.Write(this.ddlccountry.ClientID);
+            __w.Write("\").value;\r\n                    document.getElementById(\"");
             __w.Write(this.ddlccountry.ClientID);
             __w.Write("\").options[document.getElementById(\"");
             __w.Write(this.ddlccountry.ClientID);
@@ -635,8 +625,7 @@ namespace ASP {
             __w.Write("\");\r\n                    idvalue.style.display = \"block\";\r\n                }\r\n                else {\r\n                    var idvalue = document.getElementById(\"");
             __w.Write(this.txt_quata.ClientID);
             // noshow shows the communication panel and clears every permanent-address field. It
-            // uses the same set of fields as the auto-fill copy, except that the other-state box
-            // cleared here is txt_cotherstate.
+            // uses the same set of fields as the auto-fill copy.
             __w.Write("\");\r\n                    idvalue.style.display = \"none\";\r\n                }\r\n            }\r\n            function noshow(id) {\r\n                var idvalue = document.getElementById(\"");
             __w.Write(this.communicationdiv.ClientID);
             __w.Write("\");\r\n                idvalue.style.display = \"block\";\r\n                document.getElementById(\"");
@@ -646,7 +635,7 @@ namespace ASP {
             __w.Write("\").value = \"\";\r\n                document.getElementById(\"");
             __w.Write(this.txt_address3.ClientID);
             __w.Write("\").value = \"\";\r\n                document.getElementById(\"");
-            __w.Write(this.txt_cotherstate.ClientID);
+            __w.Write(this.txt_potherstate.ClientID);
             __w.Write("\").value = \"\";\r\n                document.getElementById(\"");
             __w.Write(this.txt_postelcode.ClientID);
             __w.Write("\").value = \"\";\r\n                document.getElementById(\"");
@@ -657,13 +646,10 @@ namespace ASP {
             __w.Write(this.txt_Pcity.ClientID);
             __w.Write("\").value = \"\";\r\n                document.getElementById(\"");
             __w.Write(this.ddlpstate.ClientID);
-            __w.Write("\").options[document.getElementById(\"");
-            __w.Write(this.ddlpstate.ClientID);
-            // Instead of resetting the selected index, noshow relabels the selected
-            // permanent-state option as "Select".
-            __w.Write("\").selectedIndex].text = \"Select\";\r\n                document.getElementById(\"");
-            __w.Write(this.txt_ccountry.ClientID);
-            __w.Write("\").value = \"\";\r\n            }\r\n            function showid(id) {\r\n                var idvalue = document.getElementById(\"");
+            // noshow resets the permanent-state list to its first option.
+            __w.Write("\").selectedIndex = 0;\r\n                document.getElementById(\"");
+            __w.Write(this.ddlpcountry.ClientID);
+            __w.Write("\").selectedIndex = 0;\r\n            }\r\n            function showid(id) {\r\n                var idvalue = document.getElementById(\"");
             __w.Write(this.communicationdiv.ClientID);
             this.WriteUTF8ResourceString(__w, 158542, 328, true);
             // The medium-of-study boxes for UG and for XII each have their own show/hide toggle.
