@@ -1254,8 +1254,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     // Puts a row's stored values into its boxes; the bound columns fill themselves.
-    private static void FillRow(GridViewRow row, string[][] map) {
-        DataRowView item = row.DataItem as DataRowView;
+    private static void FillRow(GridViewRow row, string[][] map, DataRowView item) {
         if (row.RowType != DataControlRowType.DataRow || item == null) return;
         foreach (string[] c in map) {
             TextBox box = row.FindControl(c[1]) as TextBox;
@@ -1267,7 +1266,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         grid.DataSource = rows;
         grid.DataBind();
         if (grid == ugsubgrid) {
-            foreach (GridViewRow row in ugsubgrid.Rows) FillRow(row, SubMarks);
+            // A row's DataItem is cleared once the grid is bound, so each row is filled from the table.
+            foreach (GridViewRow row in ugsubgrid.Rows) FillRow(row, SubMarks, rows.DefaultView[row.DataItemIndex]);
             ShowTotals();
         }
     }
@@ -1286,7 +1286,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void ugbindgrid_Bound(object sender, GridViewRowEventArgs e) {
-        FillRow(e.Row, UgMarks);
+        FillRow(e.Row, UgMarks, e.Row.DataItem as DataRowView);
     }
 
     protected void uggridDatabound(object sender, EventArgs e) {
@@ -1299,7 +1299,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void GridView_mphil_Bound(object sender, GridViewRowEventArgs e) {
-        FillRow(e.Row, PgMarks);
+        FillRow(e.Row, PgMarks, e.Row.DataItem as DataRowView);
     }
 
     protected void GridView_mphil_DataBound(object sender, EventArgs e) {
