@@ -346,6 +346,7 @@ namespace ASP {
             @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.None;
             this.@__BuildControl__control328(@__ctrl.Columns);
             @__ctrl.RowDeleting += new System.Web.UI.WebControls.GridViewDeleteEventHandler(this.ugsubgrid_RowDeleting);
+            @__ctrl.RowDataBound += new System.Web.UI.WebControls.GridViewRowEventHandler(this.ugsubgrid_Bound);
             return @__ctrl;
         }
         

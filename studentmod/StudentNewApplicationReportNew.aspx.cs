@@ -1254,7 +1254,8 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     // Puts a row's stored values into its boxes; the bound columns fill themselves.
-    private static void FillRow(GridViewRow row, string[][] map, DataRowView item) {
+    private static void FillRow(GridViewRow row, string[][] map) {
+        DataRowView item = row.DataItem as DataRowView;
         if (row.RowType != DataControlRowType.DataRow || item == null) return;
         foreach (string[] c in map) {
             TextBox box = row.FindControl(c[1]) as TextBox;
@@ -1265,11 +1266,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     private void BindGrid(GridView grid, DataTable rows) {
         grid.DataSource = rows;
         grid.DataBind();
-        if (grid == ugsubgrid) {
-            // A row's DataItem is cleared once the grid is bound, so each row is filled from the table.
-            foreach (GridViewRow row in ugsubgrid.Rows) FillRow(row, SubMarks, rows.DefaultView[row.DataItemIndex]);
-            ShowTotals();
-        }
+        if (grid == ugsubgrid) ShowTotals();
     }
 
     // "Generate": one UgGrid row per semester; rows already typed keep their values.
@@ -1286,7 +1283,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void ugbindgrid_Bound(object sender, GridViewRowEventArgs e) {
-        FillRow(e.Row, UgMarks, e.Row.DataItem as DataRowView);
+        FillRow(e.Row, UgMarks);
     }
 
     protected void uggridDatabound(object sender, EventArgs e) {
@@ -1299,7 +1296,7 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
     }
 
     protected void GridView_mphil_Bound(object sender, GridViewRowEventArgs e) {
-        FillRow(e.Row, PgMarks, e.Row.DataItem as DataRowView);
+        FillRow(e.Row, PgMarks);
     }
 
     protected void GridView_mphil_DataBound(object sender, EventArgs e) {
@@ -1336,6 +1333,11 @@ public partial class StudentNewApplicationReportNew : System.Web.UI.Page {
         int n = rows.Rows.Count;
         rows.Rows.Add(n == 0 ? "Language" : n == 1 ? "English" : "Subject " + (n - 1));
         BindGrid(ugsubgrid, rows);
+    }
+
+    // A row's DataItem is there only while it is bound, so each subject row is filled then.
+    protected void ugsubgrid_Bound(object sender, GridViewRowEventArgs e) {
+        FillRow(e.Row, SubMarks);
     }
 
     protected void ugsubgrid_RowDeleting(object sender, GridViewDeleteEventArgs e) {
